@@ -1,0 +1,72 @@
+namespace DnsClient.Internal {
+	#region InterfaceILogger
+
+	public class ILogger : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
+		private static readonly nint NativeMethodInfoPtr_Log_Public_Abstract_Virtual_New_Void_LogLevel_Int32_Exception_String_Il2CppReferenceArray_1_Object_0;
+		private static readonly nint NativeMethodInfoPtr_IsEnabled_Public_Abstract_Virtual_New_Boolean_LogLevel_0;
+
+		static ILogger()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<ILogger>.NativeClassPtr =
+				Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("DnsClient.dll", "DnsClient.Internal", "ILogger");
+			ILogger.NativeMethodInfoPtr_Log_Public_Abstract_Virtual_New_Void_LogLevel_Int32_Exception_String_Il2CppReferenceArray_1_Object_0 =
+				Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<ILogger>.NativeClassPtr, 100663734);
+			ILogger.NativeMethodInfoPtr_IsEnabled_Public_Abstract_Virtual_New_Boolean_LogLevel_0 =
+				Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<ILogger>.NativeClassPtr, 100663735);
+		}
+
+		public ILogger(nint pointer)
+			: base(pointer) {
+		}
+	}
+
+	#endregion InterfaceILogger
+
+	#region InterfaceILoggerFactory
+
+	public class ILoggerFactory : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
+		private static readonly nint NativeMethodInfoPtr_CreateLogger_Public_Abstract_Virtual_New_ILogger_String_0;
+
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public virtual unsafe ILogger CreateLogger(string categoryName) {
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+				(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			void** ptr = stackalloc void*[1];
+			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(categoryName);
+			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
+					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
+						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+					ILoggerFactory.NativeMethodInfoPtr_CreateLogger_Public_Abstract_Virtual_New_ILogger_String_0),
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out nint result);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+			nint intPtr = resultPtr;
+			ILogger result2;
+			if (resultPtr == 0) {
+				result2 = null;
+			} else {
+				result2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ILogger>(
+					intPtr);
+			}
+
+			return result2;
+		}
+
+		static ILoggerFactory()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<ILoggerFactory>.NativeClassPtr =
+				Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("DnsClient.dll", "DnsClient.Internal", "ILoggerFactory");
+			ILoggerFactory.NativeMethodInfoPtr_CreateLogger_Public_Abstract_Virtual_New_ILogger_String_0 =
+				Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<ILoggerFactory>.NativeClassPtr, 100663736);
+		}
+
+		public ILoggerFactory(nint pointer)
+			: base(pointer) { }
+	}
+
+	#endregion InterfaceILoggerFactory
+}

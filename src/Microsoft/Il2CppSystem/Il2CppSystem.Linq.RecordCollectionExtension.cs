@@ -1,0 +1,6 @@
+namespace Il2CppSystem.Linq;
+
+public static partial class RecordCollectionExtension
+{
+	private static readonly nint NativeMethodInfoPtr_OfRecordType_Public_Static_IEnumerable_1_DnsResourceRecord_IEnumerable_1_DnsResourceRecord_ResourceRecordType_0;
+}
