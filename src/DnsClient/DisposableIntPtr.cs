@@ -41,6 +41,16 @@ namespace DnsClient
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public static unsafe global::DnsClient.DisposableIntPtr Alloc(int size)
+        {
+            global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
+            args[0] = (global::System.IntPtr)(&size);
+            global::System.IntPtr obj0;
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr_Alloc_Public_Static_DisposableIntPtr_Int32_0, global::System.IntPtr.Zero, (void**) args, out obj0);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
+            return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DnsClient.DisposableIntPtr>(ret);
+        }
+        [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3415016, XrefRangeEnd = 3415019, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void Dispose()
         {

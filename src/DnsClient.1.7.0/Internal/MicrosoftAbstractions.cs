@@ -5,6 +5,43 @@ namespace DnsClient.Internal {
 		private static readonly nint NativeMethodInfoPtr_Log_Public_Abstract_Virtual_New_Void_LogLevel_Int32_Exception_String_Il2CppReferenceArray_1_Object_0;
 		private static readonly nint NativeMethodInfoPtr_IsEnabled_Public_Abstract_Virtual_New_Boolean_LogLevel_0;
 
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public virtual unsafe void Log(LogLevel logLevel, int eventId, Il2CppSystem.Exception exception, string message, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object> args) {
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+				(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			void** ptr = stackalloc void*[5];
+			ptr[0] = &logLevel;
+			ptr[1] = &eventId;
+			ptr[2] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(exception);
+			ptr[3] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message);
+			ptr[4] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
+					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
+						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+					ILogger.NativeMethodInfoPtr_Log_Public_Abstract_Virtual_New_Void_LogLevel_Int32_Exception_String_Il2CppReferenceArray_1_Object_0),
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out nint result);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+		}
+
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public virtual unsafe bool IsEnabled(LogLevel logLevel) {
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+				(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			void** ptr = stackalloc void*[1];
+			ptr[0] = &logLevel;
+			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
+					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
+						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+					ILogger.NativeMethodInfoPtr_IsEnabled_Public_Abstract_Virtual_New_Boolean_LogLevel_0),
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
+					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out nint result);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+			return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
+		}
+
 		static ILogger()
 		{
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<ILogger>.NativeClassPtr =

@@ -24,6 +24,26 @@ public static unsafe partial class  LoggerExtensions
     private static readonly IntPtr NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_Int32_String_Il2CppReferenceArray_1_Object_0;
     private static readonly IntPtr NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_Exception_String_Il2CppReferenceArray_1_Object_0;
 
+    static LoggerExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("DnsClient.dll", "DnsClient.Internal", "LoggerExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_LogDebug_Public_Static_Void_ILogger_Int32_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663737);
+        NativeMethodInfoPtr_LogDebug_Public_Static_Void_ILogger_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663738);
+        NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663739);
+        NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Int32_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663740);
+        NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Exception_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663741);
+        NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663742);
+        NativeMethodInfoPtr_LogWarning_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663743);
+        NativeMethodInfoPtr_LogWarning_Public_Static_Void_ILogger_Exception_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663744);
+        NativeMethodInfoPtr_LogWarning_Public_Static_Void_ILogger_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663745);
+        NativeMethodInfoPtr_LogError_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663746);
+        NativeMethodInfoPtr_LogError_Public_Static_Void_ILogger_Exception_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663747);
+        NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663748);
+        NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_Int32_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663749);
+        NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_Exception_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663750);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3417416, XrefRangeEnd = 3417418, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static void LogDebug(this global::DnsClient.Internal.ILogger logger, string message, [Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> args)
@@ -111,6 +131,123 @@ public static unsafe partial class  LoggerExtensions
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
+    [CallerCount(0)]
+    public static void LogDebug(this global::DnsClient.Internal.ILogger logger, int eventId, string message, [Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> args)
+    {
+        args ??= new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>(0);
+        IntPtr ptr;
+        var __args = stackalloc void*[4];
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
+        __args[1] = &eventId;
+        __args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+        __args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogDebug_Public_Static_Void_ILogger_Int32_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    [CallerCount(0)]
+    public static void LogInformation(this global::DnsClient.Internal.ILogger logger, int eventId, global::Il2CppSystem.Exception exception, string message, [Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> args)
+    {
+        args ??= new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>(0);
+        IntPtr ptr;
+        var __args = stackalloc void*[5];
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
+        __args[1] = &eventId;
+        __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
+        __args[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+        __args[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    [CallerCount(0)]
+    public static void LogInformation(this global::DnsClient.Internal.ILogger logger, int eventId, string message, [Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> args)
+    {
+        args ??= new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>(0);
+        IntPtr ptr;
+        var __args = stackalloc void*[4];
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
+        __args[1] = &eventId;
+        __args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+        __args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Int32_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    [CallerCount(0)]
+    public static void LogWarning(this global::DnsClient.Internal.ILogger logger, int eventId, global::Il2CppSystem.Exception exception, string message, [Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> args)
+    {
+        args ??= new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>(0);
+        IntPtr ptr;
+        var __args = stackalloc void*[5];
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
+        __args[1] = &eventId;
+        __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
+        __args[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+        __args[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    [CallerCount(0)]
+    public static void LogError(this global::DnsClient.Internal.ILogger logger, int eventId, global::Il2CppSystem.Exception exception, string message, [Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> args)
+    {
+        args ??= new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>(0);
+        IntPtr ptr;
+        var __args = stackalloc void*[5];
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
+        __args[1] = &eventId;
+        __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
+        __args[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+        __args[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    [CallerCount(0)]
+    public static void Log(this global::DnsClient.Internal.ILogger logger, global::DnsClient.Internal.LogLevel logLevel, string message, [Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> args)
+    {
+        args ??= new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>(0);
+        IntPtr ptr;
+        var __args = stackalloc void*[4];
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
+        __args[1] = &logLevel;
+        __args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+        __args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    [CallerCount(0)]
+    public static void Log(this global::DnsClient.Internal.ILogger logger, global::DnsClient.Internal.LogLevel logLevel, int eventId, string message, [Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> args)
+    {
+        args ??= new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>(0);
+        IntPtr ptr;
+        var __args = stackalloc void*[5];
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
+        __args[1] = &logLevel;
+        __args[2] = &eventId;
+        __args[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+        __args[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_Int32_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
+    [CallerCount(0)]
+    public static void Log(this global::DnsClient.Internal.ILogger logger, global::DnsClient.Internal.LogLevel logLevel, global::Il2CppSystem.Exception exception, string message, [Optional] global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object> args)
+    {
+        args ??= new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Object>(0);
+        IntPtr ptr;
+        var __args = stackalloc void*[5];
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
+        __args[1] = &logLevel;
+        __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
+        __args[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
+        __args[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
     public static void LogDebug(global::DnsClient.Internal.ILogger logger, int eventId, string message, params global::Il2CppSystem.Object[] args)
     {
         LogDebug(logger, eventId, message, new Il2CppReferenceArray<global::Il2CppSystem.Object>(args));
@@ -195,6 +332,16 @@ public sealed unsafe class PooledBytes : global::Il2CppSystem.Object
 
     public PooledBytes(IntPtr pointer) : base(pointer)
     {
+    }
+
+    [CallerCount(0)]
+    public PooledBytes(int length) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::DnsClient.Internal.PooledBytes>.NativeClassPtr))
+    {
+        IntPtr ptr;
+        var __args = stackalloc void*[1];
+        __args[0] = &length;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptr);
+        Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
     public static global::Il2CppSystem.Buffers.ArrayPool<byte> s_pool

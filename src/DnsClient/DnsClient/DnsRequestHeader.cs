@@ -11,6 +11,17 @@ namespace DnsClient
         {
         }
 
+        [CallerCount(0)]
+        public unsafe DnsRequestHeader(bool useRecursion, DnsOpCode queryKind) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DnsRequestHeader>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&useRecursion);
+            args[1] = (IntPtr)(&queryKind);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Boolean_DnsOpCode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         public static unsafe Il2CppSystem.Random s_random
         {
             get

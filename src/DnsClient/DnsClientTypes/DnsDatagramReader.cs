@@ -3,7 +3,6 @@ using System.Net;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -196,6 +195,16 @@ public class DnsDatagramReader : Il2CppSystem.Object
 
 	public DnsDatagramReader(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	[CallerCount(0)]
+	public unsafe DnsDatagramReader(Il2CppSystem.ArraySegment<byte> data, int startIndex = 0) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DnsDatagramReader>.NativeClassPtr))
+	{
+		var args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+		args[1] = (IntPtr)(&startIndex);
+		IL2CPP.il2cpp_runtime_invoke(DnsDatagramReader.NativeMethodInfoPtr__ctor_Public_Void_ArraySegment_1_Byte_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ptr3);
+		Il2CppException.RaiseExceptionIfNecessary(ptr3);
 	}
 
 	public unsafe Il2CppStructArray<byte> _ipV4Buffer

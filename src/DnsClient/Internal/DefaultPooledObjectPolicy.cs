@@ -4,7 +4,6 @@ using CachedScanResults = Il2CppInterop.Common.Attributes.CachedScanResultsAttri
 using ObfuscatedName = Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
@@ -22,9 +21,20 @@ public class DefaultPooledObjectPolicy<T> : PooledObjectPolicy<T> where T : clas
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Create_Public_Virtual_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Create_Public_Virtual_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
+    }
+
+    [CallerCount(0)]
+    public override unsafe bool Return(T obj)
+    {
+        IntPtr intPtr = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)obj);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Return_Public_Virtual_Boolean_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     static DefaultPooledObjectPolicy()

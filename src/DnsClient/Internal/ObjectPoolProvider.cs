@@ -4,7 +4,6 @@ using CachedScanResults = Il2CppInterop.Common.Attributes.CachedScanResultsAttri
 using ObfuscatedName = Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
@@ -22,7 +21,7 @@ public class ObjectPoolProvider : global::Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)policy);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, MethodInfoStoreGeneric_Create_Public_Abstract_Virtual_New_ObjectPool_1_T_IPooledObjectPolicy_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, MethodInfoStoreGeneric_Create_Public_Abstract_Virtual_New_ObjectPool_1_T_IPooledObjectPolicy_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObjectPool<T>>(intPtr2);
     }
@@ -34,7 +33,7 @@ public class ObjectPoolProvider : global::Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -8,7 +8,16 @@ namespace Il2CppSystem.Threading.Tasks;
 
 public static class TaskExtensions
 {
+	private static readonly nint NativeClassPtr;
+
 	private static readonly nint NativeMethodInfoPtr_WithCancellation_Public_Static_Task_1_T_Task_1_T_CancellationToken_0;
+
+	static TaskExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("DnsClient.dll", "System.Threading.Tasks", "TaskExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_WithCancellation_Public_Static_Task_1_T_Task_1_T_CancellationToken_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100663976);
+	}
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 3412423, RefRangeEnd = 3412424, XrefRangeStart = 3412418, XrefRangeEnd = 3412423, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -37,6 +46,18 @@ public static class TaskExtensions
 		private static readonly nint NativeMethodInfoPtr__WithCancellation_b__0_0_Internal_Void_Object_0;
 
 		private static readonly nint NativeMethodInfoPtr__WithCancellation_b__0_1_Internal_AggregateException_Task_1_T_0;
+
+		static __c__0()
+		{
+			Il2CppClassPointerStore<__c__0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(TaskExtensions.NativeClassPtr, "<>c__0`1"))).MakeGenericType(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__0<T>>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<T>>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<T>>.NativeClassPtr, "<>9__0_0");
+			NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<T>>.NativeClassPtr, "<>9__0_1");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__0<T>>.NativeClassPtr, 100663977);
+			NativeMethodInfoPtr__WithCancellation_b__0_0_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__0<T>>.NativeClassPtr, 100663978);
+			NativeMethodInfoPtr__WithCancellation_b__0_1_Internal_AggregateException_Task_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__0<T>>.NativeClassPtr, 100663979);
+		}
 
 		[CallerCount(14)]
 		[CachedScanResults(RefRangeStart = 201, RefRangeEnd = 215, XrefRangeStart = 201, XrefRangeEnd = 215, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -140,6 +161,22 @@ public static class TaskExtensions
 		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+		static _WithCancellation_d__0()
+		{
+			Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(TaskExtensions.NativeClassPtr, "<WithCancellation>d__0`1"))).MakeGenericType(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr, "<>t__builder");
+			NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr, "cancellationToken");
+			NativeFieldInfoPtr_task = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr, "task");
+			NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr, "<>7__wrap1");
+			NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr, "<>7__wrap2");
+			NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr, "<>u__1");
+			NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr, "<>u__2");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr, 100663980);
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_WithCancellation_d__0<T>>.NativeClassPtr, 100663981);
+		}
 
 		public _WithCancellation_d__0(nint pointer)
 			: base(pointer)
@@ -266,6 +303,6 @@ public static class TaskExtensions
 
 	private sealed class MethodInfoStoreGeneric_WithCancellation_Public_Static_Task_1_T_Task_1_T_CancellationToken_0<T>
 	{
-		internal static nint Pointer;
+		internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_WithCancellation_Public_Static_Task_1_T_Task_1_T_CancellationToken_0, NativeClassPtr)).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

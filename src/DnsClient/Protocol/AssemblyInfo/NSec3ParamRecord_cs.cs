@@ -19,7 +19,7 @@ public class NSec3ParamRecord : DnsResourceRecord
 			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NSec3ParamRecord.__c>.NativeClassPtr))
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -84,7 +84,7 @@ public class NSec3ParamRecord : DnsResourceRecord
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_HashAlgorithm_Public_get_Byte_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_HashAlgorithm_Public_get_Byte_0, ((Il2CppObjectBase)this).Pointer, null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -97,7 +97,7 @@ public class NSec3ParamRecord : DnsResourceRecord
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Flags_Public_get_Byte_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Flags_Public_get_Byte_0, ((Il2CppObjectBase)this).Pointer, null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -110,7 +110,7 @@ public class NSec3ParamRecord : DnsResourceRecord
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Iterations_Public_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Iterations_Public_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -124,7 +124,7 @@ public class NSec3ParamRecord : DnsResourceRecord
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Salt_Public_get_Il2CppStructArray_1_Byte_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Salt_Public_get_Il2CppStructArray_1_Byte_0, ((Il2CppObjectBase)this).Pointer, null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			Il2CppStructArray<byte> result = ((num2 == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num2));
 			return result;
@@ -139,7 +139,7 @@ public class NSec3ParamRecord : DnsResourceRecord
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_SaltAsString_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_SaltAsString_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(num2);
 		}
@@ -268,7 +268,7 @@ public class NSec3ParamRecord : DnsResourceRecord
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NSec3ParamRecord.NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NSec3ParamRecord.NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return IL2CPP.Il2CppStringToManaged(num2);
 	}

@@ -28,5 +28,13 @@ namespace DnsClient
             : base(message, innerException)
         {
         }
+
+        public DnsResponseParseException(string message, byte[] data, int index = 0, int length = 0, Exception innerException = null)
+            : base(s_defaultMessage(index, length, data?.Length ?? 0, message, data == null ? string.Empty : Convert.ToBase64String(data)), innerException)
+        {
+            ResponseData = data;
+            Index = index;
+            ReadLength = length;
+        }
     }
 }

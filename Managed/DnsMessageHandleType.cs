@@ -1,0 +1,9 @@
+namespace DnsClient
+{
+    public enum DnsMessageHandleType
+    {
+        None,
+        UDP,
+        TCP
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using DnsClient.Internal;
+
+namespace DnsClient
+{
+    public class DnsUdpMessageHandler : DnsMessageHandler
+    {
+        private const int MinimumBufferSize = 512;
+
+        public override DnsMessageHandleType Type { get; } = DnsMessageHandleType.UDP;
+
+        public override async Task<DnsResponseMessage> QueryAsync(IPEndPoint endpoint, DnsRequestMessage request, CancellationToken cancellationToken)
+        {
+            cancellationToken.ThrowIfCancellationRequested();
+
+            var udpClient = new UdpClient(endpoint.AddressFamily);
+            try
+            {
+                using (cancellationToken.Register(() => udpClient.Dispose()))
+                {
+                    using (var writer = new DnsDatagramWriter())
+                    {
+                        request.WriteHeader(writer);
+                        var data = writer.Data;
+                        await udpClient.Client.SendToAsync(data, SocketFlags.None, endpoint).ConfigureAwait(false);
+                    }
+
+                    int bufferSize = Math.Max(MinimumBufferSize, request.QuerySettings?.ExtendedDnsBufferSize ?? MinimumBufferSize);
+                    using (var memory = new PooledBytes(bufferSize))
+                    {
+                        int received = await udpClient.Client.ReceiveAsync(new ArraySegment<byte>(memory.Buffer), SocketFlags.None).ConfigureAwait(false);
+
+                        var response = readResponse(memory.Buffer, 0, received);
+                        if (request.Header.Id != response.Header.Id)
+                        {
+                            throw new DnsXidMismatchException(request.Header.Id, response.Header.Id);
+                        }
+
+                        return response;
+                    }
+                }
+            }
+            catch (Exception ex) when (cancellationToken.IsCancellationRequested && (ex is ObjectDisposedException || ex is SocketException))
+            {
+                throw new OperationCanceledException(cancellationToken);
+            }
+            finally
+            {
+                udpClient.Dispose();
+            }
+        }
+    }
+}

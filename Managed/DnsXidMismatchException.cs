@@ -1,0 +1,19 @@
+using System;
+
+namespace DnsClient
+{
+    /// <summary>A response whose id differs from the request's: it answers some other query.</summary>
+    public class DnsXidMismatchException : Exception
+    {
+        public DnsXidMismatchException(int requestXid, int responseXid)
+            : base($"Header id mismatch, request id {requestXid}, response id {responseXid}.")
+        {
+            RequestXid = requestXid;
+            ResponseXid = responseXid;
+        }
+
+        public int RequestXid { get; }
+
+        public int ResponseXid { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DnsClient.Internal
+{
+    public interface ILoggerFactory
+    {
+        ILogger CreateLogger(string categoryName);
+    }
+}

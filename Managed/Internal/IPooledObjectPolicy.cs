@@ -1,0 +1,9 @@
+namespace DnsClient.Internal
+{
+    public interface IPooledObjectPolicy<T>
+    {
+        T Create();
+
+        bool Return(T obj);
+    }
+}

@@ -1,0 +1,9 @@
+using DnsClient.Internal;
+
+namespace DnsClient
+{
+    public static class Logging
+    {
+        public static ILoggerFactory LoggerFactory { get; set; } = new TraceLoggerFactory(LogLevel.Information);
+    }
+}

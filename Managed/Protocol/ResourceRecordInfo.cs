@@ -1,0 +1,36 @@
+using System;
+
+namespace DnsClient.Protocol
+{
+    /// <summary>The fields every resource record has (RFC 1035 4.1.3); <see cref="TimeToLive"/> counts down from <see cref="InitialTimeToLive"/>.</summary>
+    public class ResourceRecordInfo
+    {
+        private readonly long _createdTicks = Environment.TickCount64;
+
+        public ResourceRecordInfo(string domainName, ResourceRecordType recordType, QueryClass recordClass, int timeToLive, int rawDataLength)
+            : this(DnsString.Parse(domainName), recordType, recordClass, timeToLive, rawDataLength)
+        {
+        }
+
+        public ResourceRecordInfo(DnsString domainName, ResourceRecordType recordType, QueryClass recordClass, int timeToLive, int rawDataLength)
+        {
+            DomainName = domainName ?? throw new ArgumentNullException(nameof(domainName));
+            RecordType = recordType;
+            RecordClass = recordClass;
+            InitialTimeToLive = timeToLive;
+            RawDataLength = rawDataLength;
+        }
+
+        public DnsString DomainName { get; }
+
+        public ResourceRecordType RecordType { get; }
+
+        public QueryClass RecordClass { get; }
+
+        public int InitialTimeToLive { get; }
+
+        public int RawDataLength { get; }
+
+        public int TimeToLive => (int)Math.Max(0, InitialTimeToLive - (Environment.TickCount64 - _createdTicks) / 1000);
+    }
+}

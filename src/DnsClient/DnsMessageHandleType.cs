@@ -1,0 +1,8 @@
+namespace DnsClient;
+
+public enum DnsMessageHandleType
+{
+	None,
+	UDP,
+	TCP
+}

@@ -1,0 +1,12 @@
+namespace DnsClient.Internal;
+
+public enum LogLevel
+{
+	Trace,
+	Debug,
+	Information,
+	Warning,
+	Error,
+	Critical,
+	None
+}

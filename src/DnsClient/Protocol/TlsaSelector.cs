@@ -1,0 +1,7 @@
+namespace DnsClient.Protocol;
+
+public enum TlsaSelector : byte
+{
+	FullCertificate = 0,
+	PublicKey = 1
+}
