@@ -7,7 +7,7 @@ namespace DnsClient
 {
     /// <summary>
     /// Responses by question. A response lives as long as its shortest record TTL, clamped to
-    /// [MinimumTimout, MaximumTimeout]; failed responses live for the failure duration they are added with.
+    /// [MinimumTimeout, MaximumTimeout]; failed responses live for the failure duration they are added with.
     /// </summary>
     public class ResponseCache
     {
@@ -15,16 +15,16 @@ namespace DnsClient
         private readonly ConcurrentDictionary<string, ResponseEntry> _cache = new ConcurrentDictionary<string, ResponseEntry>();
         private long _lastCleanup = Environment.TickCount64;
 
-        public ResponseCache(bool enabled = true, TimeSpan? minimumTimout = null, TimeSpan? maximumTimeout = null)
+        public ResponseCache(bool enabled = true, TimeSpan? minimumTimeout = null, TimeSpan? maximumTimeout = null)
         {
             Enabled = enabled;
-            MinimumTimout = minimumTimout;
+            MinimumTimeout = minimumTimeout;
             MaximumTimeout = maximumTimeout;
         }
 
         public bool Enabled { get; set; }
 
-        public TimeSpan? MinimumTimout { get; set; }
+        public TimeSpan? MinimumTimeout { get; set; }
 
         public TimeSpan? MaximumTimeout { get; set; }
 
@@ -83,13 +83,13 @@ namespace DnsClient
                 }
 
                 lifetime = TimeSpan.FromSeconds(records.Min(p => p.TimeToLive));
-                if (MinimumTimout == Timeout.InfiniteTimeSpan)
+                if (MinimumTimeout == Timeout.InfiniteTimeSpan)
                 {
                     lifetime = TimeSpan.MaxValue;
                 }
-                else if (MinimumTimout.HasValue && lifetime < MinimumTimout.Value)
+                else if (MinimumTimeout.HasValue && lifetime < MinimumTimeout.Value)
                 {
-                    lifetime = MinimumTimout.Value;
+                    lifetime = MinimumTimeout.Value;
                 }
 
                 if (MaximumTimeout.HasValue && MaximumTimeout.Value != Timeout.InfiniteTimeSpan && lifetime > MaximumTimeout.Value)

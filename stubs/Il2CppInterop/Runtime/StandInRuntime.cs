@@ -379,7 +379,7 @@ namespace Il2CppInterop.Runtime
             {
                 // The proxy reads or writes the slot right after this call: bring every instance's slot up to date,
                 // and look at it again on the next call into the runtime, in case the proxy wrote it.
-                foreach (var entry in s_instances)
+                foreach (var entry in s_instances.ToList())
                 {
                     if (!field.DeclaringType.IsAssignableFrom(entry.Key))
                     {
@@ -387,7 +387,7 @@ namespace Il2CppInterop.Runtime
                     }
 
                     int offset = LayoutOf(entry.Key).Offsets[field];
-                    foreach (IntPtr handle in entry.Value)
+                    foreach (IntPtr handle in entry.Value.ToList())
                     {
                         IntPtr address = handle + offset;
                         WriteValue(address, field.FieldType, field.GetValue(s_objects[handle]));
