@@ -5,6 +5,8 @@ namespace DnsClient.Tests
 {
     public class DnsStringTests
     {
+        private const string Label63 = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa";
+
         [Fact]
         public void ParseGivesTheCanonicalNameAndKeepsTheInput()
         {
@@ -22,6 +24,7 @@ namespace DnsClient.Tests
         [Theory]
         [InlineData("a..b")]
         [InlineData("aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa.org")]
+        [InlineData(Label63 + "." + Label63 + "." + Label63 + "." + Label63 + ".org")]
         public void InvalidNamesThrowToTheCaller(string query)
         {
             Assert.Throws<Il2CppException>(() => DnsString.Parse(query));

@@ -30,7 +30,7 @@ namespace DnsClient.Tests
                 "--address=/a.test/127.0.0.9",
             }.Concat(Enumerable.Range(0, 5).Select(i => "--txt-record=big.test," + i + BigText));
             var start = new ProcessStartInfo(binary) { RedirectStandardError = true, RedirectStandardOutput = true };
-            foreach (string argument in arguments.Concat(ExtraRecords))
+            foreach (string argument in arguments.Concat(RecordData.DnsmasqArguments))
             {
                 start.ArgumentList.Add(argument);
             }
@@ -41,9 +41,6 @@ namespace DnsClient.Tests
                 Thread.Sleep(50);
             }
         }
-
-        /// <summary>Records of every type the proxies hold, as --dns-rr=name,type,hex rdata.</summary>
-        public static string[] ExtraRecords = Array.Empty<string>();
 
         public int Port { get; }
 

@@ -27,7 +27,29 @@ namespace Il2CppSystem.Collections.Generic
 
         protected System.Collections.IEnumerable Items => (System.Collections.IEnumerable)StandInRuntime.ObjectOf(Pointer);
 
-        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.Cast<object>().Select(StandInRuntime.FromSystem<T>).GetEnumerator();
+        /// <summary>The image's elements; an exception the image throws while enumerating comes back as an Il2CppException.</summary>
+        protected System.Collections.Generic.IEnumerable<object> Elements()
+        {
+            System.Collections.IEnumerator items = Items.GetEnumerator();
+            while (true)
+            {
+                try
+                {
+                    if (!items.MoveNext())
+                    {
+                        yield break;
+                    }
+                }
+                catch (System.Exception e)
+                {
+                    throw new Il2CppException(StandInRuntime.HandleOf(e));
+                }
+
+                yield return items.Current;
+            }
+        }
+
+        public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Elements().Select(StandInRuntime.FromSystem<T>).GetEnumerator();
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
@@ -47,7 +69,7 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
-        public int Count => Items.Cast<object>().Count();
+        public int Count => Elements().Count();
     }
 
     public class ICollection<T> : IReadOnlyCollection<T>
@@ -65,7 +87,7 @@ namespace Il2CppSystem.Collections.Generic
         {
         }
 
-        public T this[int index] => StandInRuntime.FromSystem<T>(Items.Cast<object>().ElementAt(index));
+        public T this[int index] => StandInRuntime.FromSystem<T>(Elements().ElementAt(index));
     }
 
     public class List<T> : IReadOnlyList<T>

@@ -4,7 +4,6 @@
 // instance field), classes and fields are found by name, and a method pointer is tied to the proxy member that
 // reads the field it was stored in, then matched to the image member by name and parameter types.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -152,15 +151,12 @@ namespace Il2CppInterop.Runtime
         }
 
         /// <summary>The object an instance pointer stands for: a handle, or the unboxed data of a boxed value.</summary>
-        private static object TargetOf(IntPtr pointer, out IntPtr handle)
+        private static object TargetOf(IntPtr pointer)
         {
             lock (s_gate)
             {
-                handle = s_objects.ContainsKey(pointer) ? pointer : pointer - HeaderSize;
+                return ObjectOf(s_objects.ContainsKey(pointer) ? pointer : pointer - HeaderSize);
             }
-
-            object target = ObjectOf(handle);
-            return target;
         }
 
         // ---- proxies and values on the proxies' side ----
@@ -418,11 +414,6 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        internal static void SetReferenceField(IntPtr obj, IntPtr address, IntPtr value)
-        {
-            *(IntPtr*)address = value;
-        }
-
         internal static void GetStatic(IntPtr fieldPointer, void* destination)
         {
             var field = (FieldInfo)ObjectOf(fieldPointer);
@@ -511,7 +502,7 @@ namespace Il2CppInterop.Runtime
             Flush();
             exception = IntPtr.Zero;
             MethodBase target = Resolve((MethodRef)ObjectOf(method));
-            object instance = target.IsStatic ? null : TargetOf(obj, out _);
+            object instance = target.IsStatic ? null : TargetOf(obj);
             ParameterInfo[] parameters = target.GetParameters();
             var arguments = new object[parameters.Length];
             for (int i = 0; i < parameters.Length; i++)
