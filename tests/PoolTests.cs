@@ -59,6 +59,12 @@ namespace DnsClient.Tests
             Assert.True(policy.Return(first));
             Assert.True(asBase.Return(first));
             Assert.True(asInterface.Return(first));
+
+            ObjectPool<LookupClientOptions> pool = new DefaultObjectPoolProvider().Create(asInterface);
+            LookupClientOptions created = pool.Get();
+            pool.Return(created);
+            Assert.Equal(created.Pointer, pool.Get().Pointer);
+            Assert.NotEqual(created.Pointer, pool.Get().Pointer);
         }
 
         [Fact]

@@ -15,9 +15,6 @@ namespace DnsClient.Tests
 {
     public class QueryTests : IClassFixture<Dnsmasq>
     {
-        // The proxy enum DnsResponseCode has no members for the image's 999 (ConnectionTimeout) and 666 (Unassigned).
-        private const DnsResponseCode ConnectionTimeout = (DnsResponseCode)999;
-        private const DnsResponseCode Unassigned = (DnsResponseCode)666;
 
         private readonly Dnsmasq _dnsmasq;
 
@@ -26,26 +23,11 @@ namespace DnsClient.Tests
             _dnsmasq = dnsmasq;
         }
 
-        private static Servers List(NameServer server)
-        {
-            var servers = new Servers();
-            servers.Add(server);
-            return servers;
-        }
-
         /// <summary>A server that never answers: a free port on 127.0.0.1 with nothing listening.</summary>
         private static NameServer Silent() => new NameServer(new IPEndPoint(IPAddress.Parse("127.0.0.1"), Dnsmasq.FreePort()));
 
         private static Il2CppSystem.TimeSpan Milliseconds(int ms) => new Il2CppSystem.TimeSpan(ms * System.TimeSpan.TicksPerMillisecond);
 
-        private LookupClient Client(Action<LookupClientOptions> configure = null, NameServer server = null)
-        {
-            var options = new LookupClientOptions();
-            options._NameServers_k__BackingField = List(server ?? _dnsmasq.Server);
-            options._AutoResolveNameServers_k__BackingField = false;
-            configure?.Invoke(options);
-            return new LookupClient(options);
-        }
 
         private static Task<IDnsQueryResponse> Start(LookupClient client, string name, CancellationToken token = null)
             => client.QueryAsync(new DnsQuestion(name, QueryType.TXT, QueryClass.IN), token ?? CancellationToken.None);
@@ -57,7 +39,7 @@ namespace DnsClient.Tests
         [Fact]
         public void QueryAsyncAnswersWithTheServersRecords()
         {
-            LookupClient client = Client();
+            LookupClient client = _dnsmasq.Client();
 
             IDnsQueryResponse multi = Start(client, "multi.test").Result;
             IDnsQueryResponse txt = Start(client, "txt.test").Result;
@@ -74,11 +56,11 @@ namespace DnsClient.Tests
         [Fact]
         public void SettingsComeFromTheClientOrThePerQueryOptions()
         {
-            LookupClient client = Client(p => p._Retries_k__BackingField = 4);
+            LookupClient client = _dnsmasq.Client(p => p._Retries_k__BackingField = 4);
             var perQuery = new LookupClientOptions();
             perQuery._Retries_k__BackingField = 1;
             var perQueryWithServer = new LookupClientOptions();
-            perQueryWithServer._NameServers_k__BackingField = List(new NameServer(IPAddress.Parse("192.0.2.1")));
+            perQueryWithServer._NameServers_k__BackingField = Dnsmasq.List(new NameServer(IPAddress.Parse("192.0.2.1")));
 
             Assert.Equal(new[] { _dnsmasq.Server.ToString() }, client.Settings.NameServers.Select(p => p.ToString()));
             Assert.Equal(client.Settings.Pointer, client.GetSettings().Pointer);
@@ -91,13 +73,13 @@ namespace DnsClient.Tests
         public void ExplicitServersAreTheOnesAsked()
         {
             // The client's own server never answers: the answers come from the servers given to the call.
-            LookupClient client = Client(p => p._UseCache_k__BackingField = false, Silent());
+            LookupClient client = _dnsmasq.Client(p => p._UseCache_k__BackingField = false, Silent());
             DnsQuerySettings settings = client.GetSettings();
             var question = new DnsQuestion("multi.test", QueryType.TXT);
 
-            IDnsQueryResponse viaInternal = client.QueryInternalAsync(question, settings, List(_dnsmasq.Server), CancellationToken.None).Result;
+            IDnsQueryResponse viaInternal = client.QueryInternalAsync(question, settings, Dnsmasq.List(_dnsmasq.Server), CancellationToken.None).Result;
             var request = new DnsRequestMessage(new DnsRequestHeader(true, DnsOpCode.Query), question, settings);
-            IDnsQueryResponse viaResolve = client.ResolveQueryAsync(List(_dnsmasq.Server), settings, new DnsUdpMessageHandler(), request, null, CancellationToken.None).Result;
+            IDnsQueryResponse viaResolve = client.ResolveQueryAsync(Dnsmasq.List(_dnsmasq.Server), settings, new DnsUdpMessageHandler(), request, null, CancellationToken.None).Result;
 
             Assert.Equal(2, viaInternal.Answers.Count);
             Assert.Equal(2, viaResolve.Answers.Count);
@@ -127,7 +109,7 @@ namespace DnsClient.Tests
         [InlineData("missing.test", true, true, true)]
         public void RepeatedQueriesAreAnsweredFromTheCache(string name, bool useCache, bool cacheFailures, bool cached)
         {
-            LookupClient client = Client(p =>
+            LookupClient client = _dnsmasq.Client(p =>
             {
                 p._UseCache_k__BackingField = useCache;
                 p._CacheFailedResults_k__BackingField = cacheFailures;
@@ -152,7 +134,7 @@ namespace DnsClient.Tests
         public void BigAnswersArriveOverTcp(bool useTcpOnly, bool useTcpFallback)
         {
             // Without EDNS the five long TXT records do not fit in 512 bytes: over UDP the answer is truncated.
-            LookupClient client = Client(p =>
+            LookupClient client = _dnsmasq.Client(p =>
             {
                 p._ednsBufferSize = 512;
                 p._UseTcpOnly_k__BackingField = useTcpOnly;
@@ -169,7 +151,7 @@ namespace DnsClient.Tests
         [Fact]
         public void TruncatedAnswerWithoutTcpFallbackFails()
         {
-            LookupClient client = Client(p =>
+            LookupClient client = _dnsmasq.Client(p =>
             {
                 p._ednsBufferSize = 512;
                 p._UseTcpFallback_k__BackingField = false;
@@ -177,7 +159,7 @@ namespace DnsClient.Tests
 
             DnsResponseException error = Error(() => Start(client, "big.test").Result.ToString());
 
-            Assert.Equal(Unassigned, error.Code);
+            Assert.Equal(DnsResponseCode.Unassigned, error.Code);
             Assert.Contains("truncated", error.Message, StringComparison.OrdinalIgnoreCase);
         }
 
@@ -187,7 +169,7 @@ namespace DnsClient.Tests
         public void NonExistentNamesAreErrors(bool throwDnsErrors)
         {
             string text = DnsResponseCodeText.s_errors[DnsResponseCode.NotExistentDomain];
-            LookupClient client = Client(p => p._ThrowDnsErrors_k__BackingField = throwDnsErrors);
+            LookupClient client = _dnsmasq.Client(p => p._ThrowDnsErrors_k__BackingField = throwDnsErrors);
 
             if (throwDnsErrors)
             {
@@ -208,7 +190,7 @@ namespace DnsClient.Tests
         [InlineData(1)]
         public void SilentServerTimesOutAfterTheRetries(int retries)
         {
-            LookupClient client = Client(p =>
+            LookupClient client = _dnsmasq.Client(p =>
             {
                 p._timeout = Milliseconds(200);
                 p._Retries_k__BackingField = retries;
@@ -217,7 +199,7 @@ namespace DnsClient.Tests
 
             DnsResponseException error = Error(() => Start(client, "txt.test").Result.ToString());
 
-            Assert.Equal((ConnectionTimeout, DnsResponseCodeText.s_errors[ConnectionTimeout]), (error.Code, error.DnsError));
+            Assert.Equal((DnsResponseCode.ConnectionTimeout, DnsResponseCodeText.s_errors[DnsResponseCode.ConnectionTimeout]), (error.Code, error.DnsError));
             int attempts = error._AuditTrail_k__BackingField.Split('\n').Count(p => p.StartsWith(";; Error: Connection timed out"));
             Assert.Equal(retries + 1, attempts);
         }
@@ -227,7 +209,7 @@ namespace DnsClient.Tests
         {
             var source = new CancellationTokenSource();
 
-            IDnsQueryResponse response = Start(Client(), "multi.test").WithCancellation(source.Token).Result;
+            IDnsQueryResponse response = Start(_dnsmasq.Client(), "multi.test").WithCancellation(source.Token).Result;
 
             Assert.Equal(2, response.Answers.Count);
         }
@@ -235,7 +217,7 @@ namespace DnsClient.Tests
         [Fact]
         public void CancelledTokensEndQueries()
         {
-            LookupClient client = Client(p => p._Retries_k__BackingField = 0, Silent());
+            LookupClient client = _dnsmasq.Client(p => p._Retries_k__BackingField = 0, Silent());
             var waiting = new CancellationTokenSource();
             var query = new CancellationTokenSource();
             var cleanup = new CancellationTokenSource();

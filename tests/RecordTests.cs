@@ -62,4 +62,45 @@ namespace DnsClient.Tests
             Assert.StartsWith("DnsClient.DnsResponseParseException: ", error.Message);
         }
     }
+
+    /// <summary>Each record type as the answer of a query to dnsmasq, parsed from the wire and shown by its RecordToString.</summary>
+    public class RecordAnswerTests : IClassFixture<Dnsmasq>
+    {
+        private readonly Dnsmasq _dnsmasq;
+
+        public RecordAnswerTests(Dnsmasq dnsmasq)
+        {
+            _dnsmasq = dnsmasq;
+        }
+
+        public static TheoryData<string, int, string> Records()
+        {
+            var data = new TheoryData<string, int, string>();
+            foreach (var record in RecordData.All)
+            {
+                data.Add(record.Name, record.Type, record.Text);
+            }
+
+            return data;
+        }
+
+        [Theory]
+        [MemberData(nameof(Records))]
+        public void AnswersAreParsedAndShown(string name, int type, string text)
+        {
+            IDnsQueryResponse response = _dnsmasq.Client().QueryAsync(new DnsQuestion(name, (QueryType)type, QueryClass.IN), Il2CppSystem.Threading.CancellationToken.None).Result;
+
+            DnsResourceRecord answer = Assert.Single(response.Answers);
+            Assert.Equal(text, answer.RecordToString());
+            Assert.StartsWith(name + ". 300 IN ", answer.ToString());
+        }
+
+        [Fact]
+        public void RecordDataShorterThanItsTypeNeedsRaisesDnsResponseParseException()
+        {
+            var error = Assert.Throws<Il2CppException>(() => _dnsmasq.Client().QueryAsync(new DnsQuestion("short.test", QueryType.SOA, QueryClass.IN), Il2CppSystem.Threading.CancellationToken.None).Result);
+
+            Assert.StartsWith("DnsClient.DnsResponseParseException: ", error.Message);
+        }
+    }
 }

@@ -20,5 +20,7 @@ public enum DnsResponseCode
 	BadName = 20,
 	BadAlgorithm = 21,
 	BadTruncation = 22,
-	BadCookie = 23
+	BadCookie = 23,
+	Unassigned = 666,
+	ConnectionTimeout = 999
 }
