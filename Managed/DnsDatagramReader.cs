@@ -42,7 +42,13 @@ namespace DnsClient
         public string ReadString(int length) => ParseString(ReadBytes(length));
 
         /// <summary>A character-string in presentation form: '"' and '\' escaped, bytes outside printable ASCII as \DDD (RFC 1035 5.1).</summary>
-        public static string ParseString(ArraySegment<byte> data) => Escape(data, false);
+        public static string ParseString(ArraySegment<byte> data)
+        {
+            StringBuilder builder = AppendEscaped(StringBuilderObjectPool.Default.Get(), data, false);
+            string result = builder.ToString();
+            StringBuilderObjectPool.Default.Return(builder);
+            return result;
+        }
 
         public static string ParseString(DnsDatagramReader reader, int length) => ParseString(reader.ReadBytes(length));
 
@@ -190,14 +196,6 @@ namespace DnsClient
 
         private DnsResponseParseException Error(string message, int readLength)
             => new DnsResponseParseException(message, _data.ToArray(), Index, readLength);
-
-        private static string Escape(ArraySegment<byte> data, bool isLabel)
-        {
-            StringBuilder builder = AppendEscaped(StringBuilderObjectPool.Default.Get(), data, isLabel);
-            string result = builder.ToString();
-            StringBuilderObjectPool.Default.Return(builder);
-            return result;
-        }
 
         private static StringBuilder AppendEscaped(StringBuilder builder, ArraySegment<byte> data, bool isLabel)
         {

@@ -59,14 +59,6 @@ namespace DnsClient
         }
 
         /// <summary>Merges the messages of a multi-message answer over TCP into one.</summary>
-        protected DnsResponseMessage MergeResponses(List<DnsResponseMessage> responses)
-        {
-            if (responses == null || responses.Count == 0)
-            {
-                throw new ArgumentException("No response was received.", nameof(responses));
-            }
-
-            return DnsResponseMessage.Combine(responses);
-        }
+        protected DnsResponseMessage MergeResponses(List<DnsResponseMessage> responses) => DnsResponseMessage.Combine(responses);
     }
 }

@@ -16,15 +16,12 @@ namespace DnsClient
 
             Header = response.Header;
             MessageSize = response.MessageSize;
-            Questions = response.Questions.ToArray();
             Answers = response.Answers.ToArray();
             Additionals = response.Additionals.ToArray();
             Authorities = response.Authorities.ToArray();
             NameServer = nameServer ?? throw new ArgumentNullException(nameof(nameServer));
             Settings = settings;
         }
-
-        public IReadOnlyList<DnsQuestion> Questions { get; }
 
         public IReadOnlyList<DnsResourceRecord> Additionals { get; }
 
@@ -36,7 +33,7 @@ namespace DnsClient
 
         public string AuditTrail { get; internal set; }
 
-        public bool HasError => Header?.ResponseCode != DnsResponseCode.NoError;
+        public bool HasError => Header.ResponseCode != DnsResponseCode.NoError;
 
         public string ErrorMessage => DnsResponseCodeText.GetErrorText(Header.ResponseCode);
 

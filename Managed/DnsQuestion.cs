@@ -23,8 +23,6 @@ namespace DnsClient
 
         public QueryType QuestionType { get; }
 
-        public override string ToString() => ToString(0);
-
-        public string ToString(int offset) => string.Format("{0," + -offset + "} {1} {2}", QueryName.Value, QuestionClass, QuestionType);
+        public override string ToString() => $"{QueryName.Value} {QuestionClass} {QuestionType}";
     }
 }

@@ -7,8 +7,6 @@ namespace DnsClient
     /// <summary>The header of a request (RFC 1035 4.1.1): id, flags and opcode.</summary>
     public class DnsRequestHeader
     {
-        public const int HeaderLength = 12;
-
         private const ushort OpCodeMask = 0x7800;
         private const int OpCodeShift = 11;
 

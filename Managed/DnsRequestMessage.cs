@@ -25,7 +25,7 @@ namespace DnsClient
         public void WriteHeader(DnsDatagramWriter writer)
         {
             ArgumentNullException.ThrowIfNull(writer);
-            bool useEdns = QuerySettings != null && (QuerySettings.UseExtendedDns || QuerySettings.RequestDnsSecRecords);
+            bool useEdns = QuerySettings?.UseExtendedDns == true;
 
             writer.WriteUInt16NetworkOrder((ushort)Header.Id);
             writer.WriteUInt16NetworkOrder(Header.RawFlags);

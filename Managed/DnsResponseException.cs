@@ -20,11 +20,6 @@ namespace DnsClient
         {
         }
 
-        public DnsResponseException(string message, Exception innerException)
-            : this(DnsResponseCode.Unassigned, message, innerException)
-        {
-        }
-
         public DnsResponseException(DnsResponseCode code, string message, Exception innerException = null)
             : base(message, innerException)
         {

@@ -28,21 +28,11 @@ namespace DnsClient
 
         public DnsOpCode OpCode => (DnsOpCode)((_flags >> 11) & 0x0F);
 
-        public bool HasQuery => HasFlag(DnsHeaderFlag.HasQuery);
-
-        public bool HasAuthorityAnswer => HasFlag(DnsHeaderFlag.HasAuthorityAnswer);
-
         public bool IsTruncated => HasFlag(DnsHeaderFlag.ResultTruncated);
 
         public bool RecursionDesired => HasFlag(DnsHeaderFlag.RecursionDesired);
 
         public bool RecursionAvailable => HasFlag(DnsHeaderFlag.RecursionAvailable);
-
-        public bool FutureUse => HasFlag(DnsHeaderFlag.FutureUse);
-
-        public bool IsAuthenticData => HasFlag(DnsHeaderFlag.IsAuthenticData);
-
-        public bool IsCheckingDisabled => HasFlag(DnsHeaderFlag.IsCheckingDisabled);
 
         public int QuestionCount { get; }
 

@@ -9,8 +9,6 @@ namespace DnsClient
 {
     public class DnsUdpMessageHandler : DnsMessageHandler
     {
-        private const int MinimumBufferSize = 512;
-
         public override DnsMessageHandleType Type { get; } = DnsMessageHandleType.UDP;
 
         public override async Task<DnsResponseMessage> QueryAsync(IPEndPoint endpoint, DnsRequestMessage request, CancellationToken cancellationToken)
@@ -25,22 +23,15 @@ namespace DnsClient
                     using (var writer = new DnsDatagramWriter())
                     {
                         request.WriteHeader(writer);
-                        var data = writer.Data;
-                        await udpClient.Client.SendToAsync(data, SocketFlags.None, endpoint).ConfigureAwait(false);
+                        await udpClient.Client.SendToAsync(writer.Data, SocketFlags.None, endpoint).ConfigureAwait(false);
                     }
 
-                    int bufferSize = Math.Max(MinimumBufferSize, request.QuerySettings?.ExtendedDnsBufferSize ?? MinimumBufferSize);
+                    int bufferSize = Math.Max(DnsQueryOptions.MinimumBufferSize, request.QuerySettings?.ExtendedDnsBufferSize ?? 0);
                     using (var memory = new PooledBytes(bufferSize))
                     {
                         int received = await udpClient.Client.ReceiveAsync(new ArraySegment<byte>(memory.Buffer), SocketFlags.None).ConfigureAwait(false);
 
-                        var response = readResponse(memory.Buffer, 0, received);
-                        if (request.Header.Id != response.Header.Id)
-                        {
-                            throw new DnsXidMismatchException(request.Header.Id, response.Header.Id);
-                        }
-
-                        return response;
+                        return readResponse(memory.Buffer, 0, received);
                     }
                 }
             }

@@ -8,12 +8,6 @@ namespace DnsClient
         public DnsXidMismatchException(int requestXid, int responseXid)
             : base($"Header id mismatch, request id {requestXid}, response id {responseXid}.")
         {
-            RequestXid = requestXid;
-            ResponseXid = responseXid;
         }
-
-        public int RequestXid { get; }
-
-        public int ResponseXid { get; }
     }
 }

@@ -5,15 +5,9 @@ namespace DnsClient
 {
     public interface IDnsQueryResponse
     {
-        IReadOnlyList<DnsQuestion> Questions { get; }
-
-        IReadOnlyList<DnsResourceRecord> Additionals { get; }
-
         IEnumerable<DnsResourceRecord> AllRecords { get; }
 
         IReadOnlyList<DnsResourceRecord> Answers { get; }
-
-        IReadOnlyList<DnsResourceRecord> Authorities { get; }
 
         string AuditTrail { get; }
 
@@ -26,7 +20,5 @@ namespace DnsClient
         int MessageSize { get; }
 
         NameServer NameServer { get; }
-
-        DnsQuerySettings Settings { get; }
     }
 }

@@ -4,6 +4,6 @@ namespace DnsClient
 {
     public static class Logging
     {
-        public static ILoggerFactory LoggerFactory { get; set; } = new TraceLoggerFactory(LogLevel.Information);
+        public static ILoggerFactory LoggerFactory { get; } = new TraceLoggerFactory(LogLevel.Information);
     }
 }

@@ -35,16 +35,14 @@ namespace DnsClient
             _messageHandler = udpHandler ?? new DnsUdpMessageHandler();
             _tcpFallbackHandler = tcpHandler ?? new DnsTcpMessageHandler();
 
-            IEnumerable<NameServer> servers = options.NameServers ?? Array.Empty<NameServer>();
             if (options.AutoResolveNameServers)
             {
                 _resolvedNameServers = NameServer.ResolveNameServers(true, false);
-                servers = servers.Concat(_resolvedNameServers);
                 _skipper = new SkipWorker(ReResolveNameServers, ResolveNameServersIntervalMs);
             }
 
-            Settings = new LookupClientSettings(options, NameServer.ValidateNameServers(servers.Distinct().ToArray(), _logger));
-            Cache = new ResponseCache(true, Settings.MinimumCacheTimeout, Settings.MaximumCacheTimeout);
+            Settings = CreateSettings();
+            Cache = new ResponseCache(Settings.MinimumCacheTimeout, Settings.MaximumCacheTimeout);
         }
 
         public LookupClientSettings Settings { get; private set; }
@@ -102,13 +100,19 @@ namespace DnsClient
 
                 _logger.LogDebug("Name servers changed, now {0}.", string.Join(", ", resolved));
                 _resolvedNameServers = resolved;
-                var servers = (_originalOptions.NameServers ?? Array.Empty<NameServer>()).Concat(resolved).Distinct().ToArray();
-                Settings = new LookupClientSettings(_originalOptions, NameServer.ValidateNameServers(servers, _logger));
+                Settings = CreateSettings();
             }
             catch (Exception ex)
             {
                 _logger.LogWarning(ex, "Resolving the name servers failed, keeping the current ones.");
             }
+        }
+
+        /// <summary>Settings from the options with their own servers, then the resolved ones, without duplicates or unusable ones.</summary>
+        private LookupClientSettings CreateSettings()
+        {
+            var servers = (_originalOptions.NameServers ?? Array.Empty<NameServer>()).Concat(_resolvedNameServers ?? Array.Empty<NameServer>());
+            return new LookupClientSettings(_originalOptions, NameServer.ValidateNameServers(servers.Distinct().ToArray(), _logger));
         }
 
         private async Task<IDnsQueryResponse> QueryInternalAsync(DnsQuestion question, DnsQuerySettings queryOptions, IReadOnlyCollection<NameServer> servers, CancellationToken cancellationToken = default)
@@ -123,16 +127,11 @@ namespace DnsClient
                 throw new ArgumentNullException(nameof(queryOptions));
             }
 
-            if (servers == null || servers.Count == 0)
-            {
-                throw new ArgumentOutOfRangeException(nameof(servers), "List of configured name servers must not be empty.");
-            }
-
             var request = new DnsRequestMessage(new DnsRequestHeader(queryOptions.Recursion, DnsOpCode.Query), question, queryOptions);
             var handler = queryOptions.UseTcpOnly ? _tcpFallbackHandler : _messageHandler;
-            var audit = queryOptions.EnableAuditTrail ? new LookupClientAudit(queryOptions) : null;
+            var audit = queryOptions.EnableAuditTrail ? new LookupClientAudit() : null;
 
-            return await ResolveQueryAsync(servers.ToArray(), queryOptions, handler, request, audit, cancellationToken).ConfigureAwait(false);
+            return await ResolveQueryAsync(servers?.ToArray(), queryOptions, handler, request, audit, cancellationToken).ConfigureAwait(false);
         }
 
         private async Task<IDnsQueryResponse> ResolveQueryAsync(IReadOnlyList<NameServer> servers, DnsQuerySettings settings, DnsMessageHandler handler, DnsRequestMessage request, LookupClientAudit audit = null, CancellationToken cancellationToken = default)
@@ -173,13 +172,7 @@ namespace DnsClient
                     Exception failure = null;
                     try
                     {
-                        DnsResponseMessage response;
-                        using (var cts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken))
-                        {
-                            cts.CancelAfter(timeout);
-                            response = await handler.QueryAsync(serverInfo.IPEndPoint, request, cts.Token).WithCancellation(cts.Token).ConfigureAwait(false);
-                        }
-
+                        DnsResponseMessage response = await QueryWithTimeoutAsync(handler, serverInfo, request, timeout, cancellationToken).ConfigureAwait(false);
                         if (response.Header.IsTruncated && handler.Type != DnsMessageHandleType.TCP)
                         {
                             if (!settings.UseTcpFallback)
@@ -189,11 +182,7 @@ namespace DnsClient
 
                             audit?.AuditTruncatedRetryTcp();
                             _logger.LogDebug("Response {0} from {1} was truncated, retrying over TCP.", request.Header.Id, serverInfo);
-                            using (var cts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken))
-                            {
-                                cts.CancelAfter(timeout);
-                                response = await _tcpFallbackHandler.QueryAsync(serverInfo.IPEndPoint, request, cts.Token).WithCancellation(cts.Token).ConfigureAwait(false);
-                            }
+                            response = await QueryWithTimeoutAsync(_tcpFallbackHandler, serverInfo, request, timeout, cancellationToken).ConfigureAwait(false);
                         }
 
                         lastQueryResponse = ProcessResponseMessage(audit, request, response, settings, serverInfo, handler.Type, tries, isLastServer, out handleError);
@@ -269,6 +258,13 @@ namespace DnsClient
             }
 
             throw new DnsResponseException(DnsResponseCode.Unassigned, $"No name server could answer {request.Question}.");
+        }
+
+        private static async Task<DnsResponseMessage> QueryWithTimeoutAsync(DnsMessageHandler handler, NameServer server, DnsRequestMessage request, TimeSpan timeout, CancellationToken cancellationToken)
+        {
+            using var cts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
+            cts.CancelAfter(timeout);
+            return await handler.QueryAsync(server.IPEndPoint, request, cts.Token).WithCancellation(cts.Token).ConfigureAwait(false);
         }
 
         private static bool IsTimeout(Exception ex)
@@ -373,23 +369,20 @@ namespace DnsClient
             return true;
         }
 
-        /// <summary>Reads the OPT pseudo-record (RFC 6891 6.1.3): its CLASS is the server's UDP payload size, its TTL holds extended RCODE, version and DO.</summary>
+        /// <summary>Audits the response's OPT pseudo-record (RFC 6891 6.1) and keeps the UDP payload size the server announced in it.</summary>
         private void HandleOptRecords(DnsQuerySettings settings, LookupClientAudit audit, NameServer serverInfo, DnsResponseMessage response)
         {
-            var opt = response.Additionals.FirstOrDefault(p => p.RecordType == ResourceRecordType.OPT);
-            if (opt == null)
+            if (response.Additionals.OfType<OptRecord>().FirstOrDefault() is not OptRecord opt)
             {
                 return;
             }
 
-            int udpSize = (ushort)opt.RecordClass;
-            int flags = opt.InitialTimeToLive;
             audit?.AuditOptPseudo();
-            audit?.AuditEdnsOpt(udpSize, (flags >> 16) & 0xFF, (flags & 0x8000) != 0, opt.RawDataLength);
+            audit?.AuditEdnsOpt(opt.UdpSize, opt.Version, opt.IsDnsSecOk, opt.RawDataLength);
 
             if (settings.UseExtendedDns)
             {
-                serverInfo.SupportedUdpPayloadSize = udpSize;
+                serverInfo.SupportedUdpPayloadSize = opt.UdpSize;
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Text;
@@ -6,28 +7,13 @@ using DnsClient.Protocol;
 
 namespace DnsClient
 {
-    /// <summary>A dig-like text of what a query did, kept when the settings enable the audit trail.</summary>
+    /// <summary>A dig-like text of what a query did; a query makes one only when its settings enable the audit trail.</summary>
     public class LookupClientAudit
     {
         private readonly StringBuilder _auditWriter = new StringBuilder();
         private Stopwatch _stopwatch;
 
-        public LookupClientAudit(DnsQuerySettings settings)
-        {
-            Settings = settings ?? throw new ArgumentNullException(nameof(settings));
-        }
-
-        public DnsQuerySettings Settings { get; }
-
-        public bool IsEnabled => Settings.EnableAuditTrail;
-
-        public void StartTimer()
-        {
-            if (IsEnabled)
-            {
-                _stopwatch = Stopwatch.StartNew();
-            }
-        }
+        public void StartTimer() => _stopwatch = Stopwatch.StartNew();
 
         public void AuditResolveServers(int count) => Write($"; ({count} server{(count == 1 ? string.Empty : "s")} found)");
 
@@ -48,11 +34,6 @@ namespace DnsClient
 
         public void AuditResponse(DnsResponseMessage response)
         {
-            if (!IsEnabled)
-            {
-                return;
-            }
-
             Write(";; QUESTION SECTION:");
             foreach (var question in response.Questions)
             {
@@ -66,47 +47,22 @@ namespace DnsClient
 
         public void AuditEnd(IDnsQueryResponse response, NameServer nameServer)
         {
-            if (!IsEnabled)
-            {
-                return;
-            }
-
-            long elapsed = _stopwatch?.ElapsedMilliseconds ?? 0;
-            Write($";; Query time: {elapsed} msec");
+            Write($";; Query time: {_stopwatch?.ElapsedMilliseconds ?? 0} msec");
             Write($";; SERVER: {nameServer}");
             Write($";; WHEN: {DateTime.UtcNow:ddd MMM dd HH:mm:ss K yyyy}");
-            Write($";; MSG SIZE  rcvd: {response?.MessageSize ?? 0}");
+            Write($";; MSG SIZE  rcvd: {response.MessageSize}");
         }
 
         public void AuditException(Exception exception)
-        {
-            if (exception is DnsResponseException dnsEx)
-            {
-                Write($";; Error: {dnsEx.DnsError} {dnsEx.Message}");
-            }
-            else if (exception is AggregateException aggregate)
-            {
-                Write($";; Error: {aggregate.InnerException?.Message}");
-            }
-            else
-            {
-                Write($";; Error: {exception?.Message}");
-            }
-        }
+            => Write(exception is DnsResponseException dnsEx ? $";; Error: {dnsEx.DnsError} {dnsEx.Message}" : $";; Error: {exception.Message}");
 
         public void AuditTruncatedRetryTcp() => Write(";; Truncated, retrying in TCP mode.");
 
         public void AuditRetryNextServer(NameServer current) => Write($"; SERVER: {current} failed; Retrying with the next server.");
 
-        public void AuditCachedItem() => Write(";; Response taken from the cache.");
-
+        /// <summary>The text so far; also stored as the <paramref name="response"/>'s audit trail when one is given.</summary>
         public string Build(IDnsQueryResponse response = null)
         {
-            if (!IsEnabled)
-            {
-                return string.Empty;
-            }
-
             var text = _auditWriter.ToString();
             if (response is DnsQueryResponse queryResponse)
             {
@@ -116,7 +72,7 @@ namespace DnsClient
             return text;
         }
 
-        private void WriteSection(string name, System.Collections.Generic.IReadOnlyCollection<DnsResourceRecord> records)
+        private void WriteSection(string name, IReadOnlyCollection<DnsResourceRecord> records)
         {
             if (records.Count == 0)
             {
@@ -130,12 +86,6 @@ namespace DnsClient
             }
         }
 
-        private void Write(string text)
-        {
-            if (IsEnabled)
-            {
-                _auditWriter.AppendLine(text);
-            }
-        }
+        private void Write(string text) => _auditWriter.AppendLine(text);
     }
 }

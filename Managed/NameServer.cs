@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
-using System.Net.Sockets;
 using DnsClient.Internal;
 using DnsClient.Linux;
 using DnsClient.Windows.IpHlpApi;
@@ -37,19 +36,18 @@ namespace DnsClient
         };
 
         public NameServer(IPAddress endPoint)
-            : this(new IPEndPoint(endPoint ?? throw new ArgumentNullException(nameof(endPoint)), DefaultPort))
+            : this(endPoint, DefaultPort, null)
         {
         }
 
         public NameServer(IPEndPoint endPoint)
+            : this(endPoint, null)
         {
-            IPEndPoint = endPoint ?? throw new ArgumentNullException(nameof(endPoint));
         }
 
         public NameServer(IPAddress endPoint, string dnsSuffix)
-            : this(endPoint)
+            : this(endPoint, DefaultPort, dnsSuffix)
         {
-            DnsSuffix = NormalizeSuffix(dnsSuffix);
         }
 
         public NameServer(IPAddress endPoint, int port, string dnsSuffix)
@@ -58,9 +56,9 @@ namespace DnsClient
         }
 
         public NameServer(IPEndPoint endPoint, string dnsSuffix)
-            : this(endPoint)
         {
-            DnsSuffix = NormalizeSuffix(dnsSuffix);
+            IPEndPoint = endPoint ?? throw new ArgumentNullException(nameof(endPoint));
+            DnsSuffix = string.IsNullOrWhiteSpace(dnsSuffix) ? null : dnsSuffix.Trim();
         }
 
         public static implicit operator NameServer(IPEndPoint endPoint) => endPoint == null ? null : new NameServer(endPoint);
@@ -70,8 +68,6 @@ namespace DnsClient
         public string Address => IPEndPoint.Address.ToString();
 
         public int Port => IPEndPoint.Port;
-
-        public AddressFamily AddressFamily => IPEndPoint.AddressFamily;
 
         public string DnsSuffix { get; }
 
@@ -236,7 +232,5 @@ namespace DnsClient
 
             return result;
         }
-
-        private static string NormalizeSuffix(string dnsSuffix) => string.IsNullOrWhiteSpace(dnsSuffix) ? null : dnsSuffix.Trim();
     }
 }

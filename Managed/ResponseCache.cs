@@ -15,20 +15,15 @@ namespace DnsClient
         private readonly ConcurrentDictionary<string, ResponseEntry> _cache = new ConcurrentDictionary<string, ResponseEntry>();
         private long _lastCleanup = Environment.TickCount64;
 
-        public ResponseCache(bool enabled = true, TimeSpan? minimumTimeout = null, TimeSpan? maximumTimeout = null)
+        public ResponseCache(TimeSpan? minimumTimeout, TimeSpan? maximumTimeout)
         {
-            Enabled = enabled;
             MinimumTimeout = minimumTimeout;
             MaximumTimeout = maximumTimeout;
         }
 
-        public bool Enabled { get; set; }
+        public TimeSpan? MinimumTimeout { get; }
 
-        public TimeSpan? MinimumTimeout { get; set; }
-
-        public TimeSpan? MaximumTimeout { get; set; }
-
-        public int Count => _cache.Count;
+        public TimeSpan? MaximumTimeout { get; }
 
         public static string GetCacheKey(DnsQuestion question)
         {
@@ -42,7 +37,7 @@ namespace DnsClient
 
         public IDnsQueryResponse Get(string key)
         {
-            if (!Enabled || key == null || !_cache.TryGetValue(key, out ResponseEntry entry))
+            if (key == null || !_cache.TryGetValue(key, out ResponseEntry entry))
             {
                 return null;
             }
@@ -57,9 +52,9 @@ namespace DnsClient
         }
 
         /// <summary>Adds a response; an error response only when <paramref name="cacheFailures"/> and for <paramref name="failedResultsCacheDuration"/>.</summary>
-        public bool Add(string key, IDnsQueryResponse response, bool cacheFailures = false, TimeSpan? failedResultsCacheDuration = null)
+        public bool Add(string key, IDnsQueryResponse response, bool cacheFailures, TimeSpan failedResultsCacheDuration)
         {
-            if (!Enabled || key == null || response == null)
+            if (key == null || response == null)
             {
                 return false;
             }
@@ -67,12 +62,12 @@ namespace DnsClient
             TimeSpan lifetime;
             if (response.HasError)
             {
-                if (!cacheFailures || failedResultsCacheDuration == null)
+                if (!cacheFailures)
                 {
                     return false;
                 }
 
-                lifetime = failedResultsCacheDuration.Value;
+                lifetime = failedResultsCacheDuration;
             }
             else
             {

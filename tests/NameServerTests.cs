@@ -50,6 +50,9 @@ namespace DnsClient.Tests
             Assert.Equal("corp.example", new NameServer(IPAddress.Parse("192.0.2.1"), " corp.example ")._DnsSuffix_k__BackingField);
             Assert.Equal("corp.example", new NameServer(new IPEndPoint(IPAddress.Parse("192.0.2.1"), 53), "corp.example")._DnsSuffix_k__BackingField);
             Assert.Null(new NameServer(IPAddress.Parse("192.0.2.1"), "  ")._DnsSuffix_k__BackingField);
+
+            fromAddress.SupportedUdpPayloadSize = new Il2CppSystem.Nullable<int>(1232);
+            Assert.Equal(1232, fromAddress._SupportedUdpPayloadSize_k__BackingField.Value);
         }
 
         [Fact]

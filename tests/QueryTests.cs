@@ -70,6 +70,21 @@ namespace DnsClient.Tests
         }
 
         [Fact]
+        public void EdnsOfTheAnswerIsRecordedForItsServer()
+        {
+            LookupClient client = _dnsmasq.Client(p =>
+            {
+                p._EnableAuditTrail_k__BackingField = true;
+                p._RequestDnsSecRecords_k__BackingField = true;
+            });
+
+            IDnsQueryResponse response = Start(client, "txt.test").Result;
+
+            Assert.Contains("; EDNS: version: 0, flags: do; udp: ", response.AuditTrail);
+            Assert.True(client.Settings.NameServers.Single()._SupportedUdpPayloadSize_k__BackingField.HasValue);
+        }
+
+        [Fact]
         public void ExplicitServersAreTheOnesAsked()
         {
             // The client's own server never answers: the answers come from the servers given to the call.

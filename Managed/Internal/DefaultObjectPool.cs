@@ -8,18 +8,12 @@ namespace DnsClient.Internal
     {
         private readonly ConcurrentQueue<T> _items = new ConcurrentQueue<T>();
         private readonly IPooledObjectPolicy<T> _policy;
-        private readonly int _maximumRetained;
+        private readonly int _maximumRetained = Environment.ProcessorCount * 2;
         private int _count;
 
         public DefaultObjectPool(IPooledObjectPolicy<T> policy)
-            : this(policy, Environment.ProcessorCount * 2)
-        {
-        }
-
-        public DefaultObjectPool(IPooledObjectPolicy<T> policy, int maximumRetained)
         {
             _policy = policy ?? throw new ArgumentNullException(nameof(policy));
-            _maximumRetained = maximumRetained;
         }
 
         public override T Get()

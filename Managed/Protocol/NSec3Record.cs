@@ -5,7 +5,7 @@ using DnsClient.Internal;
 
 namespace DnsClient.Protocol
 {
-    /// <summary>Hashed next secure record (RFC 5155 3): the next hashed owner name is shown in base32hex.</summary>
+    /// <summary>Hashed next secure record (RFC 5155 3): the next hashed owner name is shown in unpadded base32hex (3.3).</summary>
     public class NSec3Record : DnsResourceRecord
     {
         public NSec3Record(ResourceRecordInfo info, byte hashAlgorithm, byte flags, int iterations, byte[] salt, byte[] nextOwnersName, byte[] bitmap)
@@ -20,7 +20,7 @@ namespace DnsClient.Protocol
             Salt = salt;
             SaltAsString = salt.Length == 0 ? "-" : Convert.ToHexString(salt);
             NextOwnersName = nextOwnersName;
-            NextOwnersNameAsString = Base32Hex.ToBase32HexString(nextOwnersName);
+            NextOwnersNameAsString = Base32Hex.ToBase32HexString(nextOwnersName).TrimEnd('=');
             TypeBitMapsRaw = bitmap;
             TypeBitMaps = NSecRecord.ReadBitmap(bitmap).OrderBy(p => p).Select(p => (ResourceRecordType)p).ToArray();
         }

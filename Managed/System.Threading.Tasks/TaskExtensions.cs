@@ -1,5 +1,3 @@
-using System.Threading;
-
 namespace System.Threading.Tasks
 {
     public static class TaskExtensions

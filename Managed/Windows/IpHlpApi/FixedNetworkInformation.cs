@@ -12,8 +12,6 @@ namespace DnsClient.Windows.IpHlpApi
         private const int ErrorBufferOverflow = 111;
         private const int MaxHostNameLength = 128 + 4;
         private const int MaxDomainNameLength = 128 + 4;
-        private const int MaxScopeIdLength = 256 + 4;
-        private const int IpAddressStringLength = 16;
 
         // FIXED_INFO offsets (natural alignment): HostName, DomainName, CurrentDnsServer*, DnsServerList (IP_ADDR_STRING).
         private static readonly int s_dnsServerListOffset = Align(MaxHostNameLength + MaxDomainNameLength, IntPtr.Size) + IntPtr.Size;

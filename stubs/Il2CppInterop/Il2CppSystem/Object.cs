@@ -139,6 +139,11 @@ namespace Il2CppSystem
         {
         }
 
+        public Nullable(T value)
+            : base(StandInRuntime.BoxValue(typeof(System.Nullable<>).MakeGenericType(StandInRuntime.SystemTypeOf(typeof(T))), StandInRuntime.ToSystem(value)))
+        {
+        }
+
         public bool HasValue => StandInRuntime.ObjectOf(Pointer) != null;
 
         public T Value => StandInRuntime.FromSystem<T>(StandInRuntime.ObjectOf(Pointer) ?? throw new InvalidOperationException("Nullable object must have a value."));
