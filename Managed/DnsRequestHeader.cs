@@ -1,5 +1,5 @@
 using System;
-using System.Threading;
+using System.Security.Cryptography;
 using DnsClient.Protocol;
 
 namespace DnsClient
@@ -11,7 +11,6 @@ namespace DnsClient
         private const int OpCodeShift = 11;
 
         private static readonly Random s_random = new Random();
-        private static int s_lastId = s_random.Next(ushort.MaxValue + 1);
 
         private ushort _flags;
 
@@ -44,7 +43,7 @@ namespace DnsClient
 
         public void RefreshId() => Id = GetNextUniqueId();
 
-        /// <summary>Ids start at a random value and increment from there, so concurrent requests never share one.</summary>
-        private static ushort GetNextUniqueId() => (ushort)Interlocked.Increment(ref s_lastId);
+        /// <summary>Each id is drawn from a cryptographic random source, so a seen id does not tell the next one (RFC 5452 9.2).</summary>
+        private static ushort GetNextUniqueId() => (ushort)RandomNumberGenerator.GetInt32(ushort.MaxValue + 1);
     }
 }

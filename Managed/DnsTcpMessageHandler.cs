@@ -28,9 +28,14 @@ namespace DnsClient
                 {
                     result = await QueryAsyncInternal(entry.Client, request, cancellationToken).ConfigureAwait(false);
                 }
+                catch
+                {
+                    entry.DisposeClient(); // a failed query can leave unread bytes behind, which the next query would read as its response.
+                    throw;
+                }
                 finally
                 {
-                    pool.Enqueue(entry); // we still can reuse it even it is in bad stage for next time, because it will figure out itself to make sure next query is going to be in good stage.
+                    pool.Enqueue(entry); // a disposed client is dropped by GetNextClient, so the next query gets a new connection.
                 }
 
                 return result;
@@ -59,7 +64,7 @@ namespace DnsClient
                 {
                     byte[] array = new byte[2]; // payload length
 
-                    int length = await stream.ReadAsync(array, 0, 2, cancellationToken).ConfigureAwait(false);
+                    int length = await stream.ReadAtLeastAsync(array, 2, false, cancellationToken).ConfigureAwait(false);
 
                     if (length != 2)
                     {
@@ -74,7 +79,7 @@ namespace DnsClient
                         int read = await stream.ReadAsync(memory.Buffer, received, length - received, cancellationToken).ConfigureAwait(false);
                         if (read == 0)
                         {
-                            break;
+                            throw new InvalidOperationException($"Connection closed after {received} of {length} response bytes.");
                         }
 
                         received += read;
@@ -107,7 +112,9 @@ namespace DnsClient
             {
                 if (_clients.TryDequeue(out var entry))
                 {
-                    if (entry.Client.Connected && entry.StartMillis + entry.MaxLiveTime >= Environment.TickCount)
+                    // A connection that reads as closed with nothing to read was closed by the server.
+                    if (entry.Client.Connected && !(entry.Client.Client.Poll(0, SelectMode.SelectRead) && entry.Client.Available == 0)
+                        && Environment.TickCount - entry.StartMillis <= entry.MaxLiveTime)
                     {
                         return entry;
                     }
@@ -131,7 +138,7 @@ namespace DnsClient
                     return;
                 }
 
-                if (entry.StartMillis + entry.MaxLiveTime < Environment.TickCount)
+                if (Environment.TickCount - entry.StartMillis > entry.MaxLiveTime)
                 {
                     // this client is expired, dispose it.
                     entry.DisposeClient();

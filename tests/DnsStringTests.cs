@@ -19,6 +19,7 @@ namespace DnsClient.Tests
             Assert.True(name.Equals(DnsString.Parse("WWW.example.ORG.")));
             Assert.Equal(DnsString.Parse("WWW.EXAMPLE.ORG").GetHashCode(), name.GetHashCode());
             Assert.Equal("example.org.", DnsString.FromResponseQueryString("example.org").Value);
+            Assert.Equal("example.org.", new DnsString("example.org", "example.org.").Value);
         }
 
         [Theory]

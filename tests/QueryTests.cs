@@ -43,7 +43,7 @@ namespace DnsClient.Tests
 
             IDnsQueryResponse multi = Start(client, "multi.test").Result;
             IDnsQueryResponse txt = Start(client, "txt.test").Result;
-            IDnsQueryResponse a = client.QueryAsync(new DnsQuestion("a.test", QueryType.A), CancellationToken.None).Result;
+            IDnsQueryResponse a = client.QueryAsync(new DnsQuestion("a.test", QueryType.A)).Result;
 
             Assert.False(multi.HasError);
             Assert.Equal(new[] { "multi.test. 300 IN TXT \"one\"", "multi.test. 300 IN TXT \"two\"" }, Texts(multi));
@@ -92,9 +92,9 @@ namespace DnsClient.Tests
             DnsQuerySettings settings = client.GetSettings();
             var question = new DnsQuestion("multi.test", QueryType.TXT);
 
-            IDnsQueryResponse viaInternal = client.QueryInternalAsync(question, settings, Dnsmasq.List(_dnsmasq.Server), CancellationToken.None).Result;
+            IDnsQueryResponse viaInternal = client.QueryInternalAsync(question, settings, Dnsmasq.List(_dnsmasq.Server)).Result;
             var request = new DnsRequestMessage(new DnsRequestHeader(true, DnsOpCode.Query), question, settings);
-            IDnsQueryResponse viaResolve = client.ResolveQueryAsync(Dnsmasq.List(_dnsmasq.Server), settings, new DnsUdpMessageHandler(), request, null, CancellationToken.None).Result;
+            IDnsQueryResponse viaResolve = client.ResolveQueryAsync(Dnsmasq.List(_dnsmasq.Server), settings, new DnsUdpMessageHandler(), request).Result;
 
             Assert.Equal(2, viaInternal.Answers.Count);
             Assert.Equal(2, viaResolve.Answers.Count);
@@ -176,6 +176,48 @@ namespace DnsClient.Tests
 
             Assert.Equal(DnsResponseCode.Unassigned, error.Code);
             Assert.Contains("truncated", error.Message, StringComparison.OrdinalIgnoreCase);
+        }
+
+        [Fact]
+        public void TcpAnswersSurviveSplitLengthPrefixesAndClosedConnections()
+        {
+            // A server that sends the length prefix of its answer in two parts and closes each connection after one answer.
+            using var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            LookupClient client = _dnsmasq.Client(p =>
+            {
+                p._UseTcpOnly_k__BackingField = true;
+                p._UseCache_k__BackingField = false;
+            }, new NameServer(new IPEndPoint(IPAddress.Parse("127.0.0.1"), port)));
+
+            for (int i = 0; i < 2; i++)
+            {
+                System.Threading.Tasks.Task served = System.Threading.Tasks.Task.Run(() => AnswerOnce(listener));
+
+                Assert.Equal(new[] { "txt.test. 300 IN TXT \"hello world\"" }, Texts(Start(client, "txt.test").Result));
+                served.Wait();
+            }
+        }
+
+        /// <summary>Takes one query over TCP, asks dnsmasq over UDP, and writes its answer back in parts.</summary>
+        private void AnswerOnce(System.Net.Sockets.TcpListener listener)
+        {
+            using System.Net.Sockets.TcpClient connection = listener.AcceptTcpClient();
+            System.Net.Sockets.NetworkStream stream = connection.GetStream();
+            var length = new byte[2];
+            stream.ReadExactly(length);
+            var request = new byte[(length[0] << 8) | length[1]];
+            stream.ReadExactly(request);
+            using var udp = new System.Net.Sockets.UdpClient();
+            udp.Connect(System.Net.IPAddress.Loopback, _dnsmasq.Port);
+            udp.Send(request);
+            System.Net.IPEndPoint from = null;
+            byte[] answer = udp.Receive(ref from);
+            stream.WriteByte((byte)(answer.Length >> 8));
+            System.Threading.Thread.Sleep(100);
+            stream.WriteByte((byte)answer.Length);
+            stream.Write(answer);
         }
 
         [Theory]

@@ -96,6 +96,9 @@ namespace DnsClient.Tests
             header.RefreshId();
             Assert.NotEqual(id, header.Id);
             Assert.InRange(header.Id, 0, ushort.MaxValue);
+            int next = header.Id;
+            header.RefreshId();
+            Assert.False(next == (ushort)(id + 1) && header.Id == (ushort)(next + 1), "request ids follow each other");
             var options = new DnsQueryAndServerOptions();
             options._Retries_k__BackingField = 7;
             DnsQueryAndServerSettings settings = options;

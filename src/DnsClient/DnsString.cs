@@ -76,7 +76,7 @@ public class DnsString : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(original);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(value);
-		ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(numLabels));
+		ptr[2] = numLabels == null ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(numLabels));
 		void** args = (void**)ptr;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_String_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
 

@@ -229,7 +229,7 @@ public class LookupClient : Il2CppSystem.Object
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[2];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(question);
-		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken ?? Il2CppSystem.Threading.CancellationToken.None));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClient.NativeMethodInfoPtr_QueryAsync_Public_Virtual_Final_New_Task_1_IDnsQueryResponse_DnsQuestion_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<IDnsQueryResponse>>(intPtr2);
@@ -258,7 +258,7 @@ public class LookupClient : Il2CppSystem.Object
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(question);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(queryOptions);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(servers);
-		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken ?? Il2CppSystem.Threading.CancellationToken.None));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClient.NativeMethodInfoPtr_QueryInternalAsync_Private_Task_1_IDnsQueryResponse_DnsQuestion_DnsQuerySettings_IReadOnlyCollection_1_NameServer_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<IDnsQueryResponse>>(intPtr2);
@@ -276,7 +276,7 @@ public class LookupClient : Il2CppSystem.Object
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(handler);
 		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(request);
 		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(audit);
-		ptr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		ptr[5] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken ?? Il2CppSystem.Threading.CancellationToken.None));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClient.NativeMethodInfoPtr_ResolveQueryAsync_Private_Task_1_IDnsQueryResponse_IReadOnlyList_1_NameServer_DnsQuerySettings_DnsMessageHandler_DnsRequestMessage_LookupClientAudit_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<IDnsQueryResponse>>(intPtr2);
