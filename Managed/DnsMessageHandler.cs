@@ -15,7 +15,7 @@ namespace DnsClient
         public abstract Task<DnsResponseMessage> QueryAsync(IPEndPoint server, DnsRequestMessage request, CancellationToken cancellationToken);
 
         /// <summary>Parses one whole response message.</summary>
-        protected DnsResponseMessage readResponse(byte[] responseData, int offset, int length)
+        protected DnsResponseMessage ReadResponse(byte[] responseData, int offset, int length)
         {
             ArgumentNullException.ThrowIfNull(responseData);
             var reader = new DnsDatagramReader(new ArraySegment<byte>(responseData, offset, length));

@@ -42,8 +42,8 @@ namespace DnsClient
             {
                 writer.WriteByte(0);
                 writer.WriteUInt16NetworkOrder((ushort)ResourceRecordType.OPT);
-                writer.WriteUInt16NetworkOrder((ushort)Math.Clamp(QuerySettings.ExtendedDnsBufferSize, 512, ushort.MaxValue));
-                writer.WriteUInt32NetworkOrder(QuerySettings.RequestDnsSecRecords ? 0x8000u : 0u);
+                writer.WriteUInt16NetworkOrder((ushort)Math.Clamp(QuerySettings.ExtendedDnsBufferSize, DnsQueryOptions.MinimumBufferSize, ushort.MaxValue));
+                writer.WriteUInt32NetworkOrder(QuerySettings.RequestDnsSecRecords ? OptRecord.DnsSecOk : 0u);
                 writer.WriteUInt16NetworkOrder(0);
             }
         }

@@ -85,7 +85,7 @@ namespace DnsClient
                         received += read;
                     }
 
-                    DnsResponseMessage response = readResponse(memory.Buffer, 0, received);
+                    DnsResponseMessage response = ReadResponse(memory.Buffer, 0, received);
 
                     responses.Add(response);
                 }

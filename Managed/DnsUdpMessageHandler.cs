@@ -31,7 +31,7 @@ namespace DnsClient
                     {
                         int received = await udpClient.Client.ReceiveAsync(new ArraySegment<byte>(memory.Buffer), SocketFlags.None).ConfigureAwait(false);
 
-                        return readResponse(memory.Buffer, 0, received);
+                        return ReadResponse(memory.Buffer, 0, received);
                     }
                 }
             }

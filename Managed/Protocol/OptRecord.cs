@@ -6,7 +6,7 @@ namespace DnsClient.Protocol
     /// </summary>
     public class OptRecord : UnknownRecord
     {
-        private const uint DnsSecOk = 0x8000;
+        internal const uint DnsSecOk = 0x8000;
 
         public OptRecord(ResourceRecordInfo info, uint extendedFlags, byte[] data)
             : base(info, data)
