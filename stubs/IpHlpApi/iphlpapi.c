@@ -4,7 +4,7 @@
  * (gethostname), the domain (the `domain` or first `search` entry of /etc/resolv.conf, else
  * getdomainname) and the IPv4 `nameserver` entries of /etc/resolv.conf as the DnsServerList linked
  * list, whose further entries follow the structure inside the caller's buffer, as on Windows.
- * Build: cc -shared -fPIC -o libiphlpapi.so iphlpapi.c
+ * Built by Managed/DnsClient.csproj: cc -shared -fPIC -o libiphlpapi.dll.so iphlpapi.c
  */
 #include <arpa/inet.h>
 #include <stdint.h>
