@@ -159,12 +159,12 @@ namespace DnsClient.Protocol
 
         [CachedScanResults(RefRangeStart = 3417631, RefRangeEnd = 3417634, XrefRangeStart = 3417630, XrefRangeEnd = 3417631, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(3)]
-        public unsafe DnsResourceRecord(ResourceRecordInfo info) : this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<DnsResourceRecord>.NativeClassPtr))
+        public unsafe DnsResourceRecord(ResourceRecordInfo info) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DnsResourceRecord>.NativeClassPtr))
         {
             var il2cppException = default(IntPtr);
             void** intPtr = stackalloc void*[1];
             *intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(info);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ResourceRecordInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ResourceRecordInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 

@@ -30,7 +30,7 @@ public class NAPtrRecord : DnsResourceRecord
         get
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_Order_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_Order_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -42,7 +42,7 @@ public class NAPtrRecord : DnsResourceRecord
         get
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_Preference_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_Preference_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -55,7 +55,7 @@ public class NAPtrRecord : DnsResourceRecord
         get
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_Flags_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_Flags_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -68,7 +68,7 @@ public class NAPtrRecord : DnsResourceRecord
         get
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_Services_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_Services_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -81,7 +81,7 @@ public class NAPtrRecord : DnsResourceRecord
         get
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_RegularExpression_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_RegularExpression_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -94,9 +94,9 @@ public class NAPtrRecord : DnsResourceRecord
         get
         {
             IntPtr exception = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_Replacement_Public_get_DnsString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NAPtrRecord.NativeMethodInfoPtr_get_Replacement_Public_get_DnsString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(intPtr2);
+            return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(result);
         }
     }
 
@@ -105,7 +105,7 @@ public class NAPtrRecord : DnsResourceRecord
     public override unsafe string RecordToString()
     {
         IntPtr exception = default(IntPtr);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NAPtrRecord.NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NAPtrRecord.NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(result);
     }
@@ -139,11 +139,11 @@ public class NAPtrRecord : DnsResourceRecord
     {
         get
         {
-            return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Order_k__BackingField));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Order_k__BackingField));
         }
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Order_k__BackingField)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Order_k__BackingField)) = value;
         }
     }
 
@@ -151,11 +151,11 @@ public class NAPtrRecord : DnsResourceRecord
     {
         get
         {
-            return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Preference_k__BackingField));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Preference_k__BackingField));
         }
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Preference_k__BackingField)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Preference_k__BackingField)) = value;
         }
     }
 
@@ -163,11 +163,11 @@ public class NAPtrRecord : DnsResourceRecord
     {
         get
         {
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Flags_k__BackingField)));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Flags_k__BackingField)));
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Flags_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -176,11 +176,11 @@ public class NAPtrRecord : DnsResourceRecord
     {
         get
         {
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Services_k__BackingField)));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Services_k__BackingField)));
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Services_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -189,11 +189,11 @@ public class NAPtrRecord : DnsResourceRecord
     {
         get
         {
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__RegularExpression_k__BackingField)));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__RegularExpression_k__BackingField)));
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__RegularExpression_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
         }
     }
@@ -202,13 +202,13 @@ public class NAPtrRecord : DnsResourceRecord
     {
         get
         {
-            IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Replacement_k__BackingField));
+            IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Replacement_k__BackingField));
             return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(intPtr);
         }
         set
         {
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Replacement_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NAPtrRecord.NativeFieldInfoPtr__Replacement_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -19,7 +19,7 @@ public class NSec3ParamRecord : DnsResourceRecord
 			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NSec3ParamRecord.__c>.NativeClassPtr))
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out num);
+			IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -37,12 +37,11 @@ public class NSec3ParamRecord : DnsResourceRecord
 			{
 				nint num;
 				IL2CPP.il2cpp_field_static_get_value(NSec3ParamRecord.__c.NativeFieldInfoPtr___9, &num);
-				nint num2 = num;
-				return (num2 != 0) ? Il2CppObjectPool.Get<NSec3ParamRecord.__c>(num2) : null;
+				return (num != 0) ? Il2CppObjectPool.Get<NSec3ParamRecord.__c>(num) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NSec3ParamRecord.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(NSec3ParamRecord.__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -52,12 +51,11 @@ public class NSec3ParamRecord : DnsResourceRecord
 			{
 				nint num;
 				IL2CPP.il2cpp_field_static_get_value(NSec3ParamRecord.__c.NativeFieldInfoPtr___9__15_0, &num);
-				nint num2 = num;
-				return (num2 != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<byte, string>>(num2) : null;
+				return (num != 0) ? Il2CppObjectPool.Get<Il2CppSystem.Func<byte, string>>(num) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NSec3ParamRecord.__c.NativeFieldInfoPtr___9__15_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_field_static_set_value(NSec3ParamRecord.__c.NativeFieldInfoPtr___9__15_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -82,9 +80,9 @@ public class NSec3ParamRecord : DnsResourceRecord
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_HashAlgorithm_Public_get_Byte_0, ((Il2CppObjectBase)this).Pointer, null, out num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_HashAlgorithm_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -95,9 +93,9 @@ public class NSec3ParamRecord : DnsResourceRecord
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Flags_Public_get_Byte_0, ((Il2CppObjectBase)this).Pointer, null, out num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Flags_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -108,9 +106,9 @@ public class NSec3ParamRecord : DnsResourceRecord
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Iterations_Public_get_Int32_0, ((Il2CppObjectBase)this).Pointer, null, out num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Iterations_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
@@ -122,12 +120,11 @@ public class NSec3ParamRecord : DnsResourceRecord
 		[CachedScanResults(RefRangeStart = 378028, RefRangeEnd = 378029, XrefRangeStart = 378028, XrefRangeEnd = 378029, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Salt_Public_get_Il2CppStructArray_1_Byte_0, ((Il2CppObjectBase)this).Pointer, null, out num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_Salt_Public_get_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
-			Il2CppStructArray<byte> result = ((num2 == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num2));
-			return result;
+			return (num2 == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num2);
 		}
 	}
 
@@ -137,9 +134,9 @@ public class NSec3ParamRecord : DnsResourceRecord
 		[CachedScanResults(RefRangeStart = 231870, RefRangeEnd = 231871, XrefRangeStart = 231870, XrefRangeEnd = 231871, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_SaltAsString_Public_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NSec3ParamRecord.NativeMethodInfoPtr_get_SaltAsString_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return IL2CPP.Il2CppStringToManaged(num2);
 		}
@@ -149,12 +146,12 @@ public class NSec3ParamRecord : DnsResourceRecord
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__HashAlgorithm_k__BackingField);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__HashAlgorithm_k__BackingField);
 			return *(byte*)num;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__HashAlgorithm_k__BackingField);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__HashAlgorithm_k__BackingField);
 			*(byte*)num = value;
 		}
 	}
@@ -163,12 +160,12 @@ public class NSec3ParamRecord : DnsResourceRecord
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Flags_k__BackingField);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Flags_k__BackingField);
 			return *(byte*)num;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Flags_k__BackingField);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Flags_k__BackingField);
 			*(byte*)num = value;
 		}
 	}
@@ -177,12 +174,12 @@ public class NSec3ParamRecord : DnsResourceRecord
 	{
 		get
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Iterations_k__BackingField);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Iterations_k__BackingField);
 			return *(int*)num;
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Iterations_k__BackingField);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Iterations_k__BackingField);
 			*(int*)num = value;
 		}
 	}
@@ -191,13 +188,13 @@ public class NSec3ParamRecord : DnsResourceRecord
 	{
 		get
 		{
-			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Salt_k__BackingField));
+			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Salt_k__BackingField));
 			return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(num);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Salt_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__Salt_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -205,12 +202,12 @@ public class NSec3ParamRecord : DnsResourceRecord
 	{
 		get
 		{
-			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__SaltAsString_k__BackingField));
+			nint num = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__SaltAsString_k__BackingField));
 			return IL2CPP.Il2CppStringToManaged(num);
 		}
 		set
 		{
-			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (nint)IL2CPP.il2cpp_field_get_offset(NSec3ParamRecord.NativeFieldInfoPtr__SaltAsString_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
@@ -266,9 +263,9 @@ public class NSec3ParamRecord : DnsResourceRecord
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3417864, XrefRangeEnd = 3417887, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override string RecordToString()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NSec3ParamRecord.NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0), ((Il2CppObjectBase)this).Pointer, null, out num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NSec3ParamRecord.NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return IL2CPP.Il2CppStringToManaged(num2);
 	}

@@ -387,15 +387,14 @@ public class NSec3Record : DnsResourceRecord
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NSec3Record.__c.NativeFieldInfoPtr___9, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 NSec3Record.__c result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr == (IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<NSec3Record.__c>(intPtr2);
+                    result = Il2CppObjectPool.Get<NSec3Record.__c>(intPtr);
                 }
                 return result;
             }
@@ -411,15 +410,14 @@ public class NSec3Record : DnsResourceRecord
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NSec3Record.__c.NativeFieldInfoPtr___9__27_0, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Func<byte, string> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr == (IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<byte, string>>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<byte, string>>(intPtr);
                 }
                 return result;
             }
@@ -435,15 +433,14 @@ public class NSec3Record : DnsResourceRecord
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NSec3Record.__c.NativeFieldInfoPtr___9__27_1, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Func<int, int> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr == (IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, int>>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, int>>(intPtr);
                 }
                 return result;
             }
@@ -459,15 +456,14 @@ public class NSec3Record : DnsResourceRecord
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NSec3Record.__c.NativeFieldInfoPtr___9__27_2, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Func<int, ResourceRecordType> result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr == (IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, ResourceRecordType>>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Func<int, ResourceRecordType>>(intPtr);
                 }
                 return result;
             }

@@ -36,7 +36,7 @@ public class NSecRecord : DnsResourceRecord
             void** ptr = null;
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextDomainName_Public_get_DnsString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return (!(num == 0)) ? (Il2CppObjectPool.Get<DnsString>(num) ?? ((DnsString)null)) : null;
+            return (!(num == 0)) ? Il2CppObjectPool.Get<DnsString>(num) : null;
         }
     }
 
@@ -51,7 +51,7 @@ public class NSecRecord : DnsResourceRecord
             void** ptr = null;
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TypeBitMaps_Public_get_IReadOnlyList_1_ResourceRecordType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return (!(num == 0)) ? (Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<ResourceRecordType>>(num) ?? ((Il2CppSystem.Collections.Generic.IReadOnlyList<ResourceRecordType>)null)) : null;
+            return (!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<ResourceRecordType>>(num) : null;
         }
     }
 
@@ -63,8 +63,8 @@ public class NSecRecord : DnsResourceRecord
         nint exc = default(nint);
         void** ptr = stackalloc void*[3];
         *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(info);
-        *(nint*)(ptr + sizeof(nint) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(nextDomainName);
-        *(nint*)(ptr + 2 * sizeof(nint) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(typeBitMaps);
+        ((nint*)ptr)[1] = IL2CPP.Il2CppObjectBaseToPtr(nextDomainName);
+        ((nint*)ptr)[2] = IL2CPP.Il2CppObjectBaseToPtr(typeBitMaps);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ResourceRecordInfo_DnsString_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -76,10 +76,10 @@ public class NSecRecord : DnsResourceRecord
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = null;
-        nint il2cpp = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0);
-        nint ptr2 = IL2CPP.il2cpp_runtime_invoke(il2cpp, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.Il2CppStringToManaged(ptr2);
+        return IL2CPP.Il2CppStringToManaged(result);
     }
 
     [CallerCount(2)]
@@ -91,7 +91,7 @@ public class NSecRecord : DnsResourceRecord
         *(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
         nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadBitmap_Internal_Static_IEnumerable_1_Int32_Il2CppStructArray_1_Byte_0, (nint)0, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return (Il2CppSystem.Collections.Generic.IEnumerable<int>)((!(num == 0)) ? (Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(num) ?? ((Il2CppSystem.Collections.Generic.IEnumerable<int>)null)) : null);
+        return (!(num == 0)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<int>>(num) : null;
     }
 
     static NSecRecord()
@@ -119,7 +119,7 @@ public class NSecRecord : DnsResourceRecord
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NextDomainName_k__BackingField);
             nint num = *(nint*)(void*)ptr;
-            return (num == 0) ? null : (Il2CppObjectPool.Get<DnsString>(num) ?? ((DnsString)null));
+            return (num == 0) ? null : Il2CppObjectPool.Get<DnsString>(num);
         }
         set
         {
@@ -134,7 +134,7 @@ public class NSecRecord : DnsResourceRecord
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TypeBitMapsRaw_k__BackingField);
             nint num = *(nint*)(void*)ptr;
-            return (num == 0) ? null : (Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<byte>>(num) ?? ((Il2CppSystem.Collections.Generic.IReadOnlyList<byte>)null));
+            return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<byte>>(num);
         }
         set
         {
@@ -149,7 +149,7 @@ public class NSecRecord : DnsResourceRecord
         {
             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__TypeBitMaps_k__BackingField);
             nint num = *(nint*)(void*)ptr;
-            return (num == 0) ? null : (Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<ResourceRecordType>>(num) ?? ((Il2CppSystem.Collections.Generic.IReadOnlyList<ResourceRecordType>)null));
+            return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<ResourceRecordType>>(num);
         }
         set
         {
@@ -180,7 +180,7 @@ public class NSecRecord : DnsResourceRecord
             {
                 nint value = 0;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &value);
-                return (value == 0) ? null : (Il2CppObjectPool.Get<__c>(value) ?? ((__c)null));
+                return (value == 0) ? null : Il2CppObjectPool.Get<__c>(value);
             }
             set
             {
@@ -194,7 +194,7 @@ public class NSecRecord : DnsResourceRecord
             {
                 nint value = 0;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__9_0, &value);
-                return (value == 0) ? null : (Il2CppObjectPool.Get<Il2CppSystem.Func<int, int>>(value) ?? ((Il2CppSystem.Func<int, int>)null));
+                return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<int, int>>(value);
             }
             set
             {
@@ -208,7 +208,7 @@ public class NSecRecord : DnsResourceRecord
             {
                 nint value = 0;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__9_1, &value);
-                return (value == 0) ? null : (Il2CppObjectPool.Get<Il2CppSystem.Func<int, ResourceRecordType>>(value) ?? ((Il2CppSystem.Func<int, ResourceRecordType>)null));
+                return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<int, ResourceRecordType>>(value);
             }
             set
             {
@@ -325,7 +325,7 @@ public class NSecRecord : DnsResourceRecord
             get
             {
                 nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_data));
-                return (value == 0) ? null : (Il2CppObjectPool.Get<Il2CppStructArray<byte>>(value) ?? ((Il2CppStructArray<byte>)null));
+                return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(value);
             }
             set
             {
@@ -339,7 +339,7 @@ public class NSecRecord : DnsResourceRecord
             get
             {
                 nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___3__data));
-                return (value == 0) ? null : (Il2CppObjectPool.Get<Il2CppStructArray<byte>>(value) ?? ((Il2CppStructArray<byte>)null));
+                return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<byte>>(value);
             }
             set
             {
@@ -476,7 +476,7 @@ public class NSecRecord : DnsResourceRecord
                 void** ptr = null;
                 nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return (num == 0) ? null : (Il2CppObjectPool.Get<Il2CppSystem.Object>(num) ?? ((Il2CppSystem.Object)null));
+                return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(num);
             }
         }
 
@@ -488,7 +488,7 @@ public class NSecRecord : DnsResourceRecord
             nint exc = default(nint);
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return (num == 0) ? null : (Il2CppObjectPool.Get<IEnumerator<int>>(num) ?? ((IEnumerator<int>)null));
+            return (num == 0) ? null : Il2CppObjectPool.Get<IEnumerator<int>>(num);
         }
 
         [CallerCount(0)]
@@ -499,7 +499,7 @@ public class NSecRecord : DnsResourceRecord
             nint exc = default(nint);
             nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return (num == 0) ? null : (Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num) ?? ((Il2CppSystem.Collections.IEnumerator)null));
+            return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
         }
 
         static _ReadBitmap_d__11()

@@ -58,10 +58,9 @@ public class RRSigRecord : DnsResourceRecord
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CoveredType_Public_get_ResourceRecordType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception_ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CoveredType_Public_get_ResourceRecordType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-			return *(ResourceRecordType*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(ResourceRecordType*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -71,10 +70,9 @@ public class RRSigRecord : DnsResourceRecord
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Algorithm_Public_get_DnsSecurityAlgorithm_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception_ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Algorithm_Public_get_DnsSecurityAlgorithm_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-			return *(DnsSecurityAlgorithm*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(DnsSecurityAlgorithm*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -84,10 +82,9 @@ public class RRSigRecord : DnsResourceRecord
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Labels_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception_ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Labels_Public_get_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-			return *(byte*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(byte*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -98,10 +95,9 @@ public class RRSigRecord : DnsResourceRecord
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalTtl_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception_ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OriginalTtl_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-			return *(long*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(long*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -111,10 +107,9 @@ public class RRSigRecord : DnsResourceRecord
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SignatureExpiration_Public_get_DateTimeOffset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception_ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SignatureExpiration_Public_get_DateTimeOffset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-			return *(Il2CppSystem.DateTimeOffset*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Il2CppSystem.DateTimeOffset*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -124,10 +119,9 @@ public class RRSigRecord : DnsResourceRecord
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SignatureInception_Public_get_DateTimeOffset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception_ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SignatureInception_Public_get_DateTimeOffset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-			return *(Il2CppSystem.DateTimeOffset*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(Il2CppSystem.DateTimeOffset*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -137,10 +131,9 @@ public class RRSigRecord : DnsResourceRecord
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyTag_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception_ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyTag_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
-			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}
 
@@ -150,8 +143,7 @@ public class RRSigRecord : DnsResourceRecord
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SignersName_Public_get_DnsString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception_ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SignersName_Public_get_DnsString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
 			return (!(intPtr2 == IntPtr.Zero)) ? Il2CppObjectPool.Get<DnsString>(intPtr2) : null;
 		}
@@ -163,8 +155,7 @@ public class RRSigRecord : DnsResourceRecord
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SignatureAsString_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception_ptr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SignatureAsString_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
 			Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
 			return IL2CPP.Il2CppStringToManaged(intPtr2);
 		}
@@ -175,8 +166,7 @@ public class RRSigRecord : DnsResourceRecord
 	public override unsafe string RecordToString()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ___exception_ptr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ___exception_ptr);
 		Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
 		return IL2CPP.Il2CppStringToManaged(intPtr2);
 	}
@@ -218,11 +208,11 @@ public class RRSigRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(ResourceRecordType*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CoveredType_k__BackingField)));
+			return *(ResourceRecordType*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CoveredType_k__BackingField)));
 		}
 		set
 		{
-			*(ResourceRecordType*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CoveredType_k__BackingField))) = value;
+			*(ResourceRecordType*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CoveredType_k__BackingField))) = value;
 		}
 	}
 
@@ -230,11 +220,11 @@ public class RRSigRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(DnsSecurityAlgorithm*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Algorithm_k__BackingField)));
+			return *(DnsSecurityAlgorithm*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Algorithm_k__BackingField)));
 		}
 		set
 		{
-			*(DnsSecurityAlgorithm*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Algorithm_k__BackingField))) = value;
+			*(DnsSecurityAlgorithm*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Algorithm_k__BackingField))) = value;
 		}
 	}
 
@@ -242,11 +232,11 @@ public class RRSigRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(byte*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Labels_k__BackingField)));
+			return *(byte*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Labels_k__BackingField)));
 		}
 		set
 		{
-			*(byte*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Labels_k__BackingField))) = value;
+			*(byte*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Labels_k__BackingField))) = value;
 		}
 	}
 
@@ -254,11 +244,11 @@ public class RRSigRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(long*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OriginalTtl_k__BackingField)));
+			return *(long*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OriginalTtl_k__BackingField)));
 		}
 		set
 		{
-			*(long*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OriginalTtl_k__BackingField))) = value;
+			*(long*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OriginalTtl_k__BackingField))) = value;
 		}
 	}
 
@@ -266,11 +256,11 @@ public class RRSigRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(Il2CppSystem.DateTimeOffset*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureExpiration_k__BackingField)));
+			return *(Il2CppSystem.DateTimeOffset*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureExpiration_k__BackingField)));
 		}
 		set
 		{
-			*(Il2CppSystem.DateTimeOffset*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureExpiration_k__BackingField))) = value;
+			*(Il2CppSystem.DateTimeOffset*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureExpiration_k__BackingField))) = value;
 		}
 	}
 
@@ -278,11 +268,11 @@ public class RRSigRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(Il2CppSystem.DateTimeOffset*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureInception_k__BackingField)));
+			return *(Il2CppSystem.DateTimeOffset*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureInception_k__BackingField)));
 		}
 		set
 		{
-			*(Il2CppSystem.DateTimeOffset*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureInception_k__BackingField))) = value;
+			*(Il2CppSystem.DateTimeOffset*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureInception_k__BackingField))) = value;
 		}
 	}
 
@@ -290,11 +280,11 @@ public class RRSigRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(int*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeyTag_k__BackingField)));
+			return *(int*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeyTag_k__BackingField)));
 		}
 		set
 		{
-			*(int*)((IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeyTag_k__BackingField))) = value;
+			*(int*)((IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__KeyTag_k__BackingField))) = value;
 		}
 	}
 
@@ -302,13 +292,13 @@ public class RRSigRecord : DnsResourceRecord
 	{
 		get
 		{
-			nint num = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignersName_k__BackingField));
+			nint num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignersName_k__BackingField));
 			return (!(num == IntPtr.Zero)) ? Il2CppObjectPool.Get<DnsString>(num) : null;
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignersName_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignersName_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -316,13 +306,13 @@ public class RRSigRecord : DnsResourceRecord
 	{
 		get
 		{
-			nint num = *(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Signature_k__BackingField));
+			nint num = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Signature_k__BackingField));
 			return (!(num == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<byte>>(num) : null;
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Signature_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Signature_k__BackingField), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -330,12 +320,12 @@ public class RRSigRecord : DnsResourceRecord
 	{
 		get
 		{
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureAsString_k__BackingField)));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureAsString_k__BackingField)));
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((nint)value2 + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureAsString_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SignatureAsString_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }

@@ -47,11 +47,11 @@ public class SoaRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(uint*)(void*)((nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Expire_k__BackingField));
+			return *(uint*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Expire_k__BackingField));
 		}
 		set
 		{
-			*(uint*)(void*)((nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Expire_k__BackingField)) = value;
+			*(uint*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Expire_k__BackingField)) = value;
 		}
 	}
 
@@ -59,11 +59,11 @@ public class SoaRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(uint*)(void*)((nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Minimum_k__BackingField));
+			return *(uint*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Minimum_k__BackingField));
 		}
 		set
 		{
-			*(uint*)(void*)((nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Minimum_k__BackingField)) = value;
+			*(uint*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Minimum_k__BackingField)) = value;
 		}
 	}
 
@@ -71,14 +71,14 @@ public class SoaRecord : DnsResourceRecord
 	{
 		get
 		{
-			System.IntPtr pointer = (nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MName_k__BackingField);
+			System.IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MName_k__BackingField);
 			System.IntPtr intPtr = *(System.IntPtr*)(void*)pointer;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(intPtr);
 		}
 		set
 		{
-			System.IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MName_k__BackingField);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, value2, IL2CPP.Il2CppObjectBaseToPtr(value));
+			System.IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MName_k__BackingField);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -86,11 +86,11 @@ public class SoaRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(uint*)(void*)((nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Refresh_k__BackingField));
+			return *(uint*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Refresh_k__BackingField));
 		}
 		set
 		{
-			*(uint*)(void*)((nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Refresh_k__BackingField)) = value;
+			*(uint*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Refresh_k__BackingField)) = value;
 		}
 	}
 
@@ -98,11 +98,11 @@ public class SoaRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(uint*)(void*)((nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Retry_k__BackingField));
+			return *(uint*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Retry_k__BackingField));
 		}
 		set
 		{
-			*(uint*)(void*)((nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Retry_k__BackingField)) = value;
+			*(uint*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Retry_k__BackingField)) = value;
 		}
 	}
 
@@ -110,14 +110,14 @@ public class SoaRecord : DnsResourceRecord
 	{
 		get
 		{
-			System.IntPtr pointer = (nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RName_k__BackingField);
+			System.IntPtr pointer = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RName_k__BackingField);
 			System.IntPtr intPtr = *(System.IntPtr*)(void*)pointer;
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(intPtr);
 		}
 		set
 		{
-			System.IntPtr value2 = ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RName_k__BackingField);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, value2, IL2CPP.Il2CppObjectBaseToPtr(value));
+			System.IntPtr fieldAddress = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RName_k__BackingField);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -125,11 +125,11 @@ public class SoaRecord : DnsResourceRecord
 	{
 		get
 		{
-			return *(uint*)(void*)((nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Serial_k__BackingField));
+			return *(uint*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Serial_k__BackingField));
 		}
 		set
 		{
-			*(uint*)(void*)((nint)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Serial_k__BackingField)) = value;
+			*(uint*)(this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Serial_k__BackingField)) = value;
 		}
 	}
 
@@ -169,8 +169,7 @@ public class SoaRecord : DnsResourceRecord
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MName_Public_get_DnsString_0, this.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(ptr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(intPtr);
 		}
 	}
 
@@ -210,8 +209,7 @@ public class SoaRecord : DnsResourceRecord
 			IntPtr exc = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RName_Public_get_DnsString_0, this.Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr ptr = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(ptr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(intPtr);
 		}
 	}
 
@@ -234,7 +232,7 @@ public class SoaRecord : DnsResourceRecord
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0), this.Pointer, null, out exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_RecordToString_FamAndAssem_Virtual_String_0), this.Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}

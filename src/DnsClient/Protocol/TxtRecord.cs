@@ -20,7 +20,6 @@ namespace DnsClient.Protocol
                 IntPtr* ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EscapedText_Public_get_ICollection_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.Generic.ICollection<string> result;
                 if (intPtr == IntPtr.Zero)
                 {
@@ -28,7 +27,7 @@ namespace DnsClient.Protocol
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<string>>(intPtr2);
+                    result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<string>>(intPtr);
                 }
                 return result;
             }
@@ -41,9 +40,9 @@ namespace DnsClient.Protocol
 			IntPtr exc;
 			IntPtr* ptr = stackalloc IntPtr[3];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(info);
-			*(IntPtr*)((ulong)((IntPtr)ptr) + (ulong)((long)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(values);
-			*(IntPtr*)((ulong)((IntPtr)ptr) + (ulong)((long)sizeof(IntPtr) * 2L)) = IL2CPP.Il2CppObjectBaseToPtr(utf8Values);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ResourceRecordInfo_Il2CppStringArray_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(values);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(utf8Values);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ResourceRecordInfo_Il2CppStringArray_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -78,7 +77,7 @@ namespace DnsClient.Protocol
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EscapedText_k__BackingField));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__EscapedText_k__BackingField));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.Generic.ICollection<string> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -102,7 +101,7 @@ namespace DnsClient.Protocol
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Text_k__BackingField));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Text_k__BackingField));
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.Generic.ICollection<string> result;
 				if (intPtr2 == IntPtr.Zero)
@@ -188,7 +187,7 @@ namespace DnsClient.Protocol
             {
                 IntPtr exc;
                 IntPtr* ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
