@@ -16,10 +16,10 @@ namespace DnsClient
             [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 72585, RefRangeEnd = 72614, XrefRangeStart = 72585, XrefRangeEnd = 72614, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                global::System.IntPtr obj0;
-                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr_get_Ptr_Public_get_IntPtr_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj0);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
-                return *(global::System.IntPtr*) (nint) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                global::System.IntPtr exception;
+                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr_get_Ptr_Public_get_IntPtr_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(global::System.IntPtr*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
         public unsafe bool IsValid
@@ -27,36 +27,36 @@ namespace DnsClient
             [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
             get
             {
-                global::System.IntPtr obj0;
-                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj0);
-                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
-                return *(bool*) (nint) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+                global::System.IntPtr exception;
+                var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
             }
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public unsafe DisposableIntPtr() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::DnsClient.DisposableIntPtr>.NativeClassPtr))
         {
-            global::System.IntPtr obj0;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr__ctor_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj0);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
+            global::System.IntPtr exception;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr__ctor_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         public static unsafe global::DnsClient.DisposableIntPtr Alloc(int size)
         {
             global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
             args[0] = (global::System.IntPtr)(&size);
-            global::System.IntPtr obj0;
-            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr_Alloc_Public_Static_DisposableIntPtr_Int32_0, global::System.IntPtr.Zero, (void**) args, out obj0);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
+            global::System.IntPtr exception;
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr_Alloc_Public_Static_DisposableIntPtr_Int32_0, global::System.IntPtr.Zero, (void**) args, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return ret == global::System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::DnsClient.DisposableIntPtr>(ret);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3415016, XrefRangeEnd = 3415019, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void Dispose()
         {
-            global::System.IntPtr obj0;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out obj0);
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
+            global::System.IntPtr exception;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(DisposableIntPtr.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         static DisposableIntPtr()
         {
@@ -78,12 +78,12 @@ namespace DnsClient
         {
             get
             {
-                var field = (bool*) ((byte*) (nint) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DisposableIntPtr.NativeFieldInfoPtr__IsValid_k__BackingField));
+                var field = (bool*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DisposableIntPtr.NativeFieldInfoPtr__IsValid_k__BackingField));
                 return *field;
             }
             set
             {
-                var field = (bool*) ((byte*) (nint) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DisposableIntPtr.NativeFieldInfoPtr__IsValid_k__BackingField));
+                var field = (bool*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DisposableIntPtr.NativeFieldInfoPtr__IsValid_k__BackingField));
                 *field = value;
             }
         }
@@ -91,12 +91,12 @@ namespace DnsClient
         {
             get
             {
-                var field = (global::System.IntPtr*) ((byte*) (nint) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DisposableIntPtr.NativeFieldInfoPtr__ptr));
+                var field = (global::System.IntPtr*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DisposableIntPtr.NativeFieldInfoPtr__ptr));
                 return *field;
             }
             set
             {
-                var field = (global::System.IntPtr*) ((byte*) (nint) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DisposableIntPtr.NativeFieldInfoPtr__ptr));
+                var field = (global::System.IntPtr*) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(DisposableIntPtr.NativeFieldInfoPtr__ptr));
                 *field = value;
             }
         }

@@ -69,7 +69,6 @@ public class DnsDatagramReader : Il2CppSystem.Object
 		var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ptr2 = IL2CPP.il2cpp_runtime_invoke(DnsDatagramReader.NativeMethodInfoPtr_ReadIPAddress_Public_IPAddress_0, ptr, null, out var ptr3);
 		Il2CppException.RaiseExceptionIfNecessary(ptr3);
-		var ptr4 = ptr2;
 		Il2CppSystem.Net.IPAddress result;
 		if (ptr2 == IntPtr.Zero)
 		{
@@ -77,7 +76,7 @@ public class DnsDatagramReader : Il2CppSystem.Object
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Net.IPAddress>(ptr4);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Net.IPAddress>(ptr2);
 		}
 		return result;
 	}
@@ -89,7 +88,6 @@ public class DnsDatagramReader : Il2CppSystem.Object
 		var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ptr2 = IL2CPP.il2cpp_runtime_invoke(DnsDatagramReader.NativeMethodInfoPtr_ReadIPv6Address_Public_IPAddress_0, ptr, null, out var ptr3);
 		Il2CppException.RaiseExceptionIfNecessary(ptr3);
-		var ptr4 = ptr2;
 		Il2CppSystem.Net.IPAddress result;
 		if (ptr2 == IntPtr.Zero)
 		{
@@ -97,7 +95,7 @@ public class DnsDatagramReader : Il2CppSystem.Object
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<Il2CppSystem.Net.IPAddress>(ptr4);
+			result = Il2CppObjectPool.Get<Il2CppSystem.Net.IPAddress>(ptr2);
 		}
 		return result;
 	}
@@ -109,7 +107,6 @@ public class DnsDatagramReader : Il2CppSystem.Object
 		var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ptr2 = IL2CPP.il2cpp_runtime_invoke(DnsDatagramReader.NativeMethodInfoPtr_ReadDnsName_Public_DnsString_0, ptr, null, out var ptr3);
 		Il2CppException.RaiseExceptionIfNecessary(ptr3);
-		var ptr4 = ptr2;
 		DnsString result;
 		if (ptr2 == IntPtr.Zero)
 		{
@@ -117,7 +114,7 @@ public class DnsDatagramReader : Il2CppSystem.Object
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<DnsString>(ptr4);
+			result = Il2CppObjectPool.Get<DnsString>(ptr2);
 		}
 		return result;
 	}
@@ -129,7 +126,6 @@ public class DnsDatagramReader : Il2CppSystem.Object
 		var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var ptr2 = IL2CPP.il2cpp_runtime_invoke(DnsDatagramReader.NativeMethodInfoPtr_ReadQuestionQueryString_Public_DnsString_0, ptr, null, out var ptr3);
 		Il2CppException.RaiseExceptionIfNecessary(ptr3);
-		var ptr4 = ptr2;
 		DnsString result;
 		if (ptr2 == IntPtr.Zero)
 		{
@@ -137,7 +133,7 @@ public class DnsDatagramReader : Il2CppSystem.Object
 		}
 		else
 		{
-			result = Il2CppObjectPool.Get<DnsString>(ptr4);
+			result = Il2CppObjectPool.Get<DnsString>(ptr2);
 		}
 		return result;
 	}

@@ -1,6 +1,4 @@
 namespace DnsClient.Internal {
-	#region ClassBase32Hex
-
 	public abstract class Base32Hex : Il2CppSystem.Object {
 		private static readonly nint NativeMethodInfoPtr_ToBase32HexString_Public_Static_String_Il2CppStructArray_1_Byte_0;
 		private static readonly nint NativeMethodInfoPtr_ValueToChar_Private_Static_Char_Byte_0;
@@ -12,12 +10,11 @@ namespace DnsClient.Internal {
 		public static unsafe string
 			ToBase32HexString(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> input) {
 			void** ptr = stackalloc void*[1];
-			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-				(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)input);
+			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(input);
 			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 				Base32Hex.NativeMethodInfoPtr_ToBase32HexString_Public_Static_String_Il2CppStructArray_1_Byte_0, 0,
-				ptr, out nint result);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+				ptr, out nint exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(resultPtr);
 		}
 
@@ -39,6 +36,4 @@ namespace DnsClient.Internal {
 			: base(pointer) {
 		}
 	}
-
-	#endregion ClassBase32Hex
 }

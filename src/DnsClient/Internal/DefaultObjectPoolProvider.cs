@@ -13,8 +13,7 @@ public class DefaultObjectPoolProvider : ObjectPoolProvider
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DefaultObjectPoolProvider>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -54,7 +54,7 @@ public static unsafe partial class  LoggerExtensions
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
         __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogDebug_Public_Static_Void_ILogger_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogDebug_Public_Static_Void_ILogger_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -69,7 +69,7 @@ public static unsafe partial class  LoggerExtensions
         __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
         __args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -83,7 +83,7 @@ public static unsafe partial class  LoggerExtensions
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
         __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -98,7 +98,7 @@ public static unsafe partial class  LoggerExtensions
         __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
         __args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_ILogger_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_ILogger_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -112,7 +112,7 @@ public static unsafe partial class  LoggerExtensions
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logger);
         __args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_ILogger_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_ILogger_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -127,7 +127,7 @@ public static unsafe partial class  LoggerExtensions
         __args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
         __args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Public_Static_Void_ILogger_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Public_Static_Void_ILogger_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -141,7 +141,7 @@ public static unsafe partial class  LoggerExtensions
         __args[1] = &eventId;
         __args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogDebug_Public_Static_Void_ILogger_Int32_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogDebug_Public_Static_Void_ILogger_Int32_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -156,7 +156,7 @@ public static unsafe partial class  LoggerExtensions
         __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
         __args[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -170,7 +170,7 @@ public static unsafe partial class  LoggerExtensions
         __args[1] = &eventId;
         __args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Int32_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogInformation_Public_Static_Void_ILogger_Int32_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -185,7 +185,7 @@ public static unsafe partial class  LoggerExtensions
         __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
         __args[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -200,7 +200,7 @@ public static unsafe partial class  LoggerExtensions
         __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
         __args[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Public_Static_Void_ILogger_Int32_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -214,7 +214,7 @@ public static unsafe partial class  LoggerExtensions
         __args[1] = &logLevel;
         __args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -229,7 +229,7 @@ public static unsafe partial class  LoggerExtensions
         __args[2] = &eventId;
         __args[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_Int32_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_Int32_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -244,7 +244,7 @@ public static unsafe partial class  LoggerExtensions
         __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
         __args[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(message);
         __args[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_ILogger_LogLevel_Exception_String_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -340,7 +340,7 @@ public sealed unsafe class PooledBytes : global::Il2CppSystem.Object
         IntPtr ptr;
         var __args = stackalloc void*[1];
         __args[0] = &length;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

@@ -1,14 +1,11 @@
 namespace DnsClient.Internal {
-	#region InterfaceILogger
-
 	public class ILogger : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
 		private static readonly nint NativeMethodInfoPtr_Log_Public_Abstract_Virtual_New_Void_LogLevel_Int32_Exception_String_Il2CppReferenceArray_1_Object_0;
 		private static readonly nint NativeMethodInfoPtr_IsEnabled_Public_Abstract_Virtual_New_Boolean_LogLevel_0;
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public virtual unsafe void Log(LogLevel logLevel, int eventId, Il2CppSystem.Exception exception, string message, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object> args) {
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-				(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[5];
 			ptr[0] = &logLevel;
 			ptr[1] = &eventId;
@@ -17,28 +14,23 @@ namespace DnsClient.Internal {
 			ptr[4] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(args);
 			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
-					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
 					ILogger.NativeMethodInfoPtr_Log_Public_Abstract_Virtual_New_Void_LogLevel_Int32_Exception_String_Il2CppReferenceArray_1_Object_0),
-				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out nint result);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out nint exc);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public virtual unsafe bool IsEnabled(LogLevel logLevel) {
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-				(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
 			ptr[0] = &logLevel;
 			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
-					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
 					ILogger.NativeMethodInfoPtr_IsEnabled_Public_Abstract_Virtual_New_Boolean_LogLevel_0),
-				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out nint result);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out nint exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
 
@@ -59,37 +51,29 @@ namespace DnsClient.Internal {
 		}
 	}
 
-	#endregion InterfaceILogger
-
-	#region InterfaceILoggerFactory
-
 	public class ILoggerFactory : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
 		private static readonly nint NativeMethodInfoPtr_CreateLogger_Public_Abstract_Virtual_New_ILogger_String_0;
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public virtual unsafe ILogger CreateLogger(string categoryName) {
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-				(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(categoryName);
 			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
-					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this),
 					ILoggerFactory.NativeMethodInfoPtr_CreateLogger_Public_Abstract_Virtual_New_ILogger_String_0),
-				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr, out nint result);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
-			nint intPtr = resultPtr;
-			ILogger result2;
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out nint exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+			ILogger result;
 			if (resultPtr == 0) {
-				result2 = null;
+				result = null;
 			} else {
-				result2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ILogger>(
-					intPtr);
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ILogger>(
+					resultPtr);
 			}
 
-			return result2;
+			return result;
 		}
 
 		static ILoggerFactory()
@@ -104,6 +88,4 @@ namespace DnsClient.Internal {
 		public ILoggerFactory(nint pointer)
 			: base(pointer) { }
 	}
-
-	#endregion InterfaceILoggerFactory
 }

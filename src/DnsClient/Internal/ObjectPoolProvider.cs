@@ -20,8 +20,8 @@ public class ObjectPoolProvider : global::Il2CppSystem.Object
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)policy);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, MethodInfoStoreGeneric_Create_Public_Abstract_Virtual_New_ObjectPool_1_T_IPooledObjectPolicy_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(policy);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, MethodInfoStoreGeneric_Create_Public_Abstract_Virtual_New_ObjectPool_1_T_IPooledObjectPolicy_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ObjectPool<T>>(intPtr2);
     }
@@ -32,8 +32,7 @@ public class ObjectPoolProvider : global::Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectPoolProvider>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

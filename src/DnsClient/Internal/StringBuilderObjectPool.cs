@@ -26,7 +26,7 @@ public class StringBuilderObjectPool : Il2CppSystem.Object
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pool));
+            nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pool));
             nint num2 = *(nint*)num;
             ObjectPool<Il2CppSystem.Text.StringBuilder> result;
             if (num2 == 0)
@@ -41,8 +41,8 @@ public class StringBuilderObjectPool : Il2CppSystem.Object
         }
         set
         {
-            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pool)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, (nint)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pool)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -55,27 +55,6 @@ public class StringBuilderObjectPool : Il2CppSystem.Object
             IntPtr exc = default(IntPtr);
             IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_StringBuilderObjectPool_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint num2 = num;
-            StringBuilderObjectPool result;
-            if (num2 == 0)
-            {
-                result = null;
-            }
-            else
-            {
-                result = Il2CppObjectPool.Get<StringBuilderObjectPool>(num2);
-            }
-            return result;
-        }
-    }
-
-    public unsafe static StringBuilderObjectPool _Default_k__BackingField
-    {
-        get
-        {
-            IntPtr value = default(IntPtr);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Default_k__BackingField, &value);
-            nint num = value;
             StringBuilderObjectPool result;
             if (num == 0)
             {
@@ -87,9 +66,28 @@ public class StringBuilderObjectPool : Il2CppSystem.Object
             }
             return result;
         }
+    }
+
+    public unsafe static StringBuilderObjectPool _Default_k__BackingField
+    {
+        get
+        {
+            IntPtr value = default(IntPtr);
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Default_k__BackingField, &value);
+            StringBuilderObjectPool result;
+            if (value == 0)
+            {
+                result = null;
+            }
+            else
+            {
+                result = Il2CppObjectPool.Get<StringBuilderObjectPool>(value);
+            }
+            return result;
+        }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Default_k__BackingField, (void*)(nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Default_k__BackingField, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -101,15 +99,14 @@ public class StringBuilderObjectPool : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        nint num2 = num;
         Il2CppSystem.Text.StringBuilder result;
-        if (num2 == 0)
+        if (num == 0)
         {
             result = null;
         }
         else
         {
-            result = Il2CppObjectPool.Get<Il2CppSystem.Text.StringBuilder>(num2);
+            result = Il2CppObjectPool.Get<Il2CppSystem.Text.StringBuilder>(num);
         }
         return result;
     }
@@ -122,7 +119,7 @@ public class StringBuilderObjectPool : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Public_Void_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Return_Public_Void_StringBuilder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
