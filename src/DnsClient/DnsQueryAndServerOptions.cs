@@ -13,8 +13,7 @@ namespace DnsClient
 		public unsafe DnsQueryAndServerOptions() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DnsQueryAndServerOptions>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			void* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(DnsQueryAndServerOptions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(DnsQueryAndServerOptions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -26,11 +25,9 @@ namespace DnsClient
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DnsQueryAndServerOptions.NativeMethodInfoPtr_get_NameServers_Public_get_IReadOnlyList_1_NameServer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DnsQueryAndServerOptions.NativeMethodInfoPtr_get_NameServers_Public_get_IReadOnlyList_1_NameServer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr value = intPtr2;
-				return IL2CPP.IsNullPointer(value) ? null : Il2CppObjectPool.Get<IReadOnlyList<NameServer>>(value);
+				return IL2CPP.IsNullPointer(intPtr2) ? null : Il2CppObjectPool.Get<IReadOnlyList<NameServer>>(intPtr2);
 			}
 		}
 
@@ -43,8 +40,7 @@ namespace DnsClient
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(fromOptions);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DnsQueryAndServerOptions.NativeMethodInfoPtr_op_Implicit_Public_Static_DnsQueryAndServerSettings_DnsQueryAndServerOptions_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr value = intPtr2;
-			return IL2CPP.IsNullPointer(value) ? null : Il2CppObjectPool.Get<DnsQueryAndServerSettings>(value);
+			return IL2CPP.IsNullPointer(intPtr2) ? null : Il2CppObjectPool.Get<DnsQueryAndServerSettings>(intPtr2);
 		}
 
 		static DnsQueryAndServerOptions()
@@ -65,7 +61,7 @@ namespace DnsClient
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DnsQueryAndServerOptions.NativeFieldInfoPtr__NameServers_k__BackingField)));
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DnsQueryAndServerOptions.NativeFieldInfoPtr__NameServers_k__BackingField);
 				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				return IL2CPP.IsNullPointer(intPtr2) ? null : Il2CppObjectPool.Get<IReadOnlyList<NameServer>>(intPtr2);
 			}

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -46,7 +45,7 @@ public class DnsQueryAndServerSettings : DnsQuerySettings
     {
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)options);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(options);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DnsQueryAndServerOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -58,8 +57,8 @@ public class DnsQueryAndServerSettings : DnsQuerySettings
     {
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)options);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)overrideServers);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(options);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(overrideServers);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_DnsQueryAndServerOptions_IReadOnlyCollection_1_NameServer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -71,10 +70,10 @@ public class DnsQueryAndServerSettings : DnsQuerySettings
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)obj);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(2)]
@@ -84,10 +83,10 @@ public class DnsQueryAndServerSettings : DnsQuerySettings
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)other);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_DnsQueryAndServerSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     [CallerCount(3)]
@@ -124,14 +123,14 @@ public class DnsQueryAndServerSettings : DnsQuerySettings
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endpoints));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endpoints));
             IntPtr ptr2 = *(IntPtr*)ptr;
             return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<NameServer>>(ptr2);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endpoints)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__endpoints)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -139,14 +138,14 @@ public class DnsQueryAndServerSettings : DnsQuerySettings
     {
         get
         {
-            IntPtr ptr = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rnd));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rnd));
             IntPtr ptr2 = *(IntPtr*)ptr;
             return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Random>(ptr2);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rnd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rnd)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -2,11 +2,10 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Object = Il2CppSystem.Object;
 
 namespace DnsClient
 {
-	public class DnsQueryOptions : Object
+	public class DnsQueryOptions : Il2CppSystem.Object
 	{
 		public unsafe bool EnableAuditTrail
 		{

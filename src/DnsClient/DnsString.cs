@@ -43,8 +43,7 @@ public class DnsString : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Original_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Original_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 
@@ -59,8 +58,7 @@ public class DnsString : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void** args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 
@@ -77,8 +75,7 @@ public class DnsString : Il2CppSystem.Object
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(original);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(value);
 		ptr[2] = numLabels == null ? IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(numLabels));
-		void** args = (void**)ptr;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_String_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_String_String_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
 
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
@@ -88,8 +85,7 @@ public class DnsString : Il2CppSystem.Object
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(name);
-		void** args = (void**)ptr;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_DnsString_0, IntPtr.Zero, (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_DnsString_0, IntPtr.Zero, (void**)ptr, out var ex);
 
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return IL2CPP.Il2CppStringToManaged(result);
@@ -100,8 +96,7 @@ public class DnsString : Il2CppSystem.Object
 	public override unsafe string ToString()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return IL2CPP.Il2CppStringToManaged(result);
@@ -112,12 +107,11 @@ public class DnsString : Il2CppSystem.Object
 	public override unsafe int GetHashCode()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		void** args = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 
-		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(0)]
@@ -127,12 +121,11 @@ public class DnsString : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		void** args = (void**)ptr;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var ex);
 
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 
-		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
 	[CallerCount(3)]
@@ -141,12 +134,10 @@ public class DnsString : Il2CppSystem.Object
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(query);
-		void** args = (void**)ptr;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_DnsString_String_0, IntPtr.Zero, (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Parse_Public_Static_DnsString_String_0, IntPtr.Zero, (void**)ptr, out var ex);
 
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		IntPtr pointer = result;
-		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(pointer);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(result);
 	}
 
 	[CallerCount(1)]
@@ -155,12 +146,10 @@ public class DnsString : Il2CppSystem.Object
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(query);
-		void** args = (void**)ptr;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromResponseQueryString_Public_Static_DnsString_String_0, IntPtr.Zero, (void**)args, out var ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromResponseQueryString_Public_Static_DnsString_String_0, IntPtr.Zero, (void**)ptr, out var ex);
 
 		Il2CppException.RaiseExceptionIfNecessary(ex);
-		IntPtr pointer = result;
-		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(pointer);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(result);
 	}
 
 	static DnsString()
@@ -194,8 +183,7 @@ public class DnsString : Il2CppSystem.Object
 		{
 			IntPtr value = default;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_RootLabel, &value);
-			IntPtr pointer = value;
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(pointer);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<DnsString>(value);
 		}
 		set
 		{
@@ -209,8 +197,7 @@ public class DnsString : Il2CppSystem.Object
 		{
 			IntPtr value = default;
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_idn, &value);
-			IntPtr pointer = value;
-			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Globalization.IdnMapping>(pointer);
+			return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Globalization.IdnMapping>(value);
 		}
 		set
 		{
@@ -222,13 +209,13 @@ public class DnsString : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Original_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Original_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
 		}
 		set
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Original_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Original_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -236,13 +223,13 @@ public class DnsString : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldPtr);
+			IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
 		}
 		set
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -250,7 +237,7 @@ public class DnsString : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NumberOfLabels_k__BackingField));
+			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NumberOfLabels_k__BackingField));
 			return new Il2CppSystem.Nullable<int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<int>>.NativeClassPtr, value));
 		}
 	}

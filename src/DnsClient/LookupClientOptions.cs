@@ -11,12 +11,11 @@ namespace DnsClient
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookupClientOptions.NativeFieldInfoPtr__AutoResolveNameServers_k__BackingField)));
-				return *(bool*)intPtr;
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookupClientOptions.NativeFieldInfoPtr__AutoResolveNameServers_k__BackingField));
 			}
 			set
 			{
-				*(bool*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookupClientOptions.NativeFieldInfoPtr__AutoResolveNameServers_k__BackingField))) = value;
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookupClientOptions.NativeFieldInfoPtr__AutoResolveNameServers_k__BackingField)) = value;
 			}
 		}
 
@@ -25,8 +24,7 @@ namespace DnsClient
 		public unsafe LookupClientOptions() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LookupClientOptions>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			void* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(LookupClientOptions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LookupClientOptions.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -37,8 +35,7 @@ namespace DnsClient
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClientOptions.NativeMethodInfoPtr_get_AutoResolveNameServers_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClientOptions.NativeMethodInfoPtr_get_AutoResolveNameServers_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 			}
@@ -51,8 +48,7 @@ namespace DnsClient
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClientOptions.NativeMethodInfoPtr_get_MinimumCacheTimeout_Public_get_Nullable_1_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClientOptions.NativeMethodInfoPtr_get_MinimumCacheTimeout_Public_get_Nullable_1_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>(intPtr2);
 			}
@@ -65,8 +61,7 @@ namespace DnsClient
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				void* ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClientOptions.NativeMethodInfoPtr_get_MaximumCacheTimeout_Public_get_Nullable_1_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClientOptions.NativeMethodInfoPtr_get_MaximumCacheTimeout_Public_get_Nullable_1_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return new Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>(intPtr2);
 			}
@@ -115,7 +110,7 @@ namespace DnsClient
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookupClientOptions.NativeFieldInfoPtr__minimumCacheTimeout)));
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookupClientOptions.NativeFieldInfoPtr__minimumCacheTimeout);
 				return new Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>>.NativeClassPtr, ptr));
 			}
 		}
@@ -124,7 +119,7 @@ namespace DnsClient
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookupClientOptions.NativeFieldInfoPtr__maximumCacheTimeout)));
+				IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LookupClientOptions.NativeFieldInfoPtr__maximumCacheTimeout);
 				return new Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>>.NativeClassPtr, ptr));
 			}
 		}

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 
 namespace DnsClient;
 
@@ -28,8 +27,8 @@ public class LookupClientSettings : DnsQueryAndServerSettings
     {
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[2];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)options);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)overrideServers);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(options);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(overrideServers);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_LookupClientOptions_IReadOnlyCollection_1_NameServer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -67,10 +66,10 @@ public class LookupClientSettings : DnsQueryAndServerSettings
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)obj);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(0)]
@@ -80,10 +79,10 @@ public class LookupClientSettings : DnsQueryAndServerSettings
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)other);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_LookupClientSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
     static LookupClientSettings()
@@ -108,8 +107,8 @@ public class LookupClientSettings : DnsQueryAndServerSettings
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinimumCacheTimeout_k__BackingField));
-            return new Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>>.NativeClassPtr, value));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MinimumCacheTimeout_k__BackingField));
+            return new Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>>.NativeClassPtr, ptr));
         }
     }
 
@@ -117,8 +116,8 @@ public class LookupClientSettings : DnsQueryAndServerSettings
     {
         get
         {
-            IntPtr value = (IntPtr)((byte*)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaximumCacheTimeout_k__BackingField));
-            return new Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>>.NativeClassPtr, value));
+            IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__MaximumCacheTimeout_k__BackingField));
+            return new Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<Il2CppSystem.TimeSpan>>.NativeClassPtr, ptr));
         }
     }
 }

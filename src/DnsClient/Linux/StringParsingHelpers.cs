@@ -1,6 +1,4 @@
 namespace DnsClient.Linux {
-	#region ClassStringParsingHelpers
-
 	public abstract class StringParsingHelpers : Il2CppSystem.Object {
 		private static readonly nint NativeMethodInfoPtr_ParseDnsAddressesFromResolvConfFile_Internal_Static_List_1_NameServer_String_0;
 
@@ -15,15 +13,14 @@ namespace DnsClient.Linux {
 			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 				StringParsingHelpers
 					.NativeMethodInfoPtr_ParseDnsAddressesFromResolvConfFile_Internal_Static_List_1_NameServer_String_0,
-				0, ptr, out nint result);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
-			nint intPtr = resultPtr;
+				0, ptr, out nint exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			Il2CppSystem.Collections.Generic.List<NameServer> result2;
 			if (resultPtr == 0) {
 				result2 = null;
 			} else {
 				result2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool
-					.Get<Il2CppSystem.Collections.Generic.List<NameServer>>(intPtr);
+					.Get<Il2CppSystem.Collections.Generic.List<NameServer>>(resultPtr);
 			}
 
 			return result2;
@@ -47,6 +44,4 @@ namespace DnsClient.Linux {
 			: base(pointer) {
 		}
 	}
-
-	#endregion ClassStringParsingHelpers
 }

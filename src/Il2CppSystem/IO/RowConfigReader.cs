@@ -1,9 +1,6 @@
 using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.IO;
 
@@ -33,7 +30,7 @@ public sealed class RowConfigReader : Il2CppSystem.ValueType
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buffer)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__buffer)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -46,7 +43,7 @@ public sealed class RowConfigReader : Il2CppSystem.ValueType
 		}
 		set
 		{
-			*(StringComparison*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__comparisonKind)) = value;
+			*(StringComparison*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__comparisonKind)) = value;
 		}
 	}
 
@@ -59,7 +56,7 @@ public sealed class RowConfigReader : Il2CppSystem.ValueType
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentIndex)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__currentIndex)) = value;
 		}
 	}
 
@@ -67,11 +64,11 @@ public sealed class RowConfigReader : Il2CppSystem.ValueType
 	public unsafe RowConfigReader(string buffer)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RowConfigReader>.NativeClassPtr))
 	{
-		IntPtr num = default(IntPtr);
+		IntPtr exception;
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(buffer);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out num);
-		Il2CppException.RaiseExceptionIfNecessary(num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static RowConfigReader()

@@ -1,6 +1,4 @@
 namespace DnsClient.Windows.IpHlpApi {
-	#region ClassFixedNetworkInformation
-
 	public class FixedNetworkInformation : Il2CppSystem.Object {
 		private static readonly nint NativeFieldInfoPtr__DnsAddresses_k__BackingField;
 		private static readonly nint NativeFieldInfoPtr__DomainName_k__BackingField;
@@ -19,14 +17,11 @@ namespace DnsClient.Windows.IpHlpApi {
 			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<
 				      FixedNetworkInformation>.NativeClassPtr))
 		{
-			void** param_00 = null;
-			nint resultPtr =
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-					FixedNetworkInformation.NativeMethodInfoPtr__ctor_Private_Void_0,
-					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param_00,
-					out nint result);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
+				FixedNetworkInformation.NativeMethodInfoPtr__ctor_Private_Void_0,
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
+				out nint exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe Il2CppSystem.Collections.Generic.ICollection<Il2CppSystem.Net.IPAddress> DnsAddresses {
@@ -35,17 +30,13 @@ namespace DnsClient.Windows.IpHlpApi {
 				 RefRangeStart = 389543, RefRangeEnd = 389546, XrefRangeStart = 389543, XrefRangeEnd = 389546,
 				 MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			get {
-				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-				void** param_00 = null;
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint resultPtr =
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 						FixedNetworkInformation.NativeMethodInfoPtr_get_DnsAddresses_Public_get_ICollection_1_IPAddress_0,
-						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param_00,
-						out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
-				nint intPtr = resultPtr;
+						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
+						out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Collections.Generic.ICollection<Il2CppSystem.Net.IPAddress> result2;
 				if (resultPtr == 0)
 				{
@@ -55,7 +46,7 @@ namespace DnsClient.Windows.IpHlpApi {
 				{
 					result2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool
 						.Get<Il2CppSystem.Collections.Generic.
-							ICollection<Il2CppSystem.Net.IPAddress>>(intPtr);
+							ICollection<Il2CppSystem.Net.IPAddress>>(resultPtr);
 				}
 
 				return result2;
@@ -66,18 +57,14 @@ namespace DnsClient.Windows.IpHlpApi {
 				 RefRangeStart = 389389, RefRangeEnd = 389480, XrefRangeStart = 389389, XrefRangeEnd = 389480,
 				 MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			set {
-				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void** ptr = stackalloc void*[1];
-				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-				nint resultPtr =
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-						FixedNetworkInformation.NativeMethodInfoPtr_set_DnsAddresses_Private_set_Void_ICollection_1_IPAddress_0,
-						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr,
-						out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
+					FixedNetworkInformation.NativeMethodInfoPtr_set_DnsAddresses_Private_set_Void_ICollection_1_IPAddress_0,
+					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr,
+					out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -87,16 +74,13 @@ namespace DnsClient.Windows.IpHlpApi {
 				 RefRangeStart = 72585, RefRangeEnd = 72614, XrefRangeStart = 72585, XrefRangeEnd = 72614,
 				 MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			get {
-				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-				void** param_00 = null;
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint resultPtr =
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 						FixedNetworkInformation.NativeMethodInfoPtr_get_DomainName_Public_get_String_0,
-						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), param_00,
-						out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
+						out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(resultPtr);
 			}
 
@@ -105,17 +89,14 @@ namespace DnsClient.Windows.IpHlpApi {
 				 RefRangeStart = 455750, RefRangeEnd = 455827, XrefRangeStart = 455750, XrefRangeEnd = 455827,
 				 MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			set {
-				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-				nint resultPtr =
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-						FixedNetworkInformation.NativeMethodInfoPtr_set_DomainName_Private_set_Void_String_0,
-						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr,
-						out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
+					FixedNetworkInformation.NativeMethodInfoPtr_set_DomainName_Private_set_Void_String_0,
+					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr,
+					out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -125,17 +106,14 @@ namespace DnsClient.Windows.IpHlpApi {
 				 RefRangeStart = 129569, RefRangeEnd = 129608, XrefRangeStart = 129569, XrefRangeEnd = 129608,
 				 MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 			set {
-				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-				nint resultPtr =
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
-						FixedNetworkInformation.NativeMethodInfoPtr_set_HostName_Private_set_Void_String_0,
-						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), ptr,
-						out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
+					FixedNetworkInformation.NativeMethodInfoPtr_set_HostName_Private_set_Void_String_0,
+					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr,
+					out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 
@@ -144,18 +122,16 @@ namespace DnsClient.Windows.IpHlpApi {
 			 RefRangeStart = 3417360, RefRangeEnd = 3417361, XrefRangeStart = 3417296, XrefRangeEnd = 3417360,
 			 MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public static unsafe FixedNetworkInformation GetFixedInformation() {
-			void** param_00 = null;
 			nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 				FixedNetworkInformation.NativeMethodInfoPtr_GetFixedInformation_Public_Static_FixedNetworkInformation_0,
-				0, param_00, out nint result);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
-			nint intPtr = resultPtr;
+				0, null, out nint exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			FixedNetworkInformation result2;
 			if (resultPtr == 0) {
 				result2 = null;
 			} else {
 				result2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool
-					.Get<FixedNetworkInformation>(intPtr);
+					.Get<FixedNetworkInformation>(resultPtr);
 			}
 
 			return result2;
@@ -217,8 +193,7 @@ namespace DnsClient.Windows.IpHlpApi {
 		public unsafe Il2CppSystem.Collections.Generic.ICollection<Il2CppSystem.Net.IPAddress> _DnsAddresses_k__BackingField {
 			get {
 				nint intPtr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP
-						     .Il2CppObjectBaseToPtrNotNull(
-							     (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) +
+						     .Il2CppObjectBaseToPtrNotNull(this) +
 				                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
 					                     FixedNetworkInformation.NativeFieldInfoPtr__DnsAddresses_k__BackingField));
 				nint intPtr2 = *(nint*)(void*)intPtr;
@@ -236,30 +211,26 @@ namespace DnsClient.Windows.IpHlpApi {
 			}
 
 			set {
-				nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(
 					ptr, (nint)((byte*)(void*)ptr +
 					            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(
 						            FixedNetworkInformation.NativeFieldInfoPtr__DnsAddresses_k__BackingField)),
-					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
 		public unsafe string _DomainName_k__BackingField {
 			get {
 				nint intPtr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP
-						     .Il2CppObjectBaseToPtrNotNull(
-							     (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) +
+						     .Il2CppObjectBaseToPtrNotNull(this) +
 				                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FixedNetworkInformation
 					                     .NativeFieldInfoPtr__DomainName_k__BackingField));
 				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)(void*)intPtr);
 			}
 
 			set {
-				nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(
 					ptr, (nint)((byte*)(void*)ptr +
 					            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FixedNetworkInformation
@@ -271,16 +242,14 @@ namespace DnsClient.Windows.IpHlpApi {
 		public unsafe string _HostName_k__BackingField {
 			get {
 				nint intPtr = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP
-						     .Il2CppObjectBaseToPtrNotNull(
-							     (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) +
+						     .Il2CppObjectBaseToPtrNotNull(this) +
 				                     Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FixedNetworkInformation
 					                     .NativeFieldInfoPtr__HostName_k__BackingField));
 				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(nint*)(void*)intPtr);
 			}
 
 			set {
-				nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+				nint ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(
 					ptr, (nint)((byte*)(void*)ptr +
 					            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(FixedNetworkInformation
@@ -289,6 +258,4 @@ namespace DnsClient.Windows.IpHlpApi {
 			}
 		}
 	}
-
-	#endregion ClassFixedNetworkInformation
 }
