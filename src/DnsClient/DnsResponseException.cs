@@ -1,13 +1,10 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppSystem;
-using Il2CppSystem.Text;
-using Exception = Il2CppSystem.Exception;
 
 namespace DnsClient;
 
-[System.Serializable]
-public class DnsResponseException : Exception
+[Serializable]
+public class DnsResponseException : Il2CppSystem.Exception
 {
 	private static readonly nint NativeFieldInfoPtr__Code_k__BackingField;
 
@@ -92,7 +89,7 @@ public class DnsResponseException : Exception
 	public unsafe DnsResponseException()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DnsResponseException>.NativeClassPtr))
     {
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -40,18 +40,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			nint* args = default;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Additionals_Public_get_List_1_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
-			IntPtr obj = intPtr;
-			object result;
-			if (!(intPtr == 0))
-			{
-				result = Il2CppObjectPool.Get<List<DnsResourceRecord>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (List<DnsResourceRecord>)obj2;
-			}
-			return (List<DnsResourceRecord>)result;
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsResourceRecord>>(intPtr);
 		}
 	}
 
@@ -66,18 +55,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			nint* args = default;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Answers_Public_get_List_1_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
-			IntPtr obj = intPtr;
-			object result;
-			if (!(intPtr == 0))
-			{
-				result = Il2CppObjectPool.Get<List<DnsResourceRecord>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (List<DnsResourceRecord>)obj2;
-			}
-			return (List<DnsResourceRecord>)result;
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsResourceRecord>>(intPtr);
 		}
 	}
 
@@ -92,18 +70,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			nint* args = default;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Authorities_Public_get_List_1_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
-			IntPtr obj = intPtr;
-			object result;
-			if (!(intPtr == 0))
-			{
-				result = Il2CppObjectPool.Get<List<DnsResourceRecord>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (List<DnsResourceRecord>)obj2;
-			}
-			return (List<DnsResourceRecord>)result;
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsResourceRecord>>(intPtr);
 		}
 	}
 
@@ -118,18 +85,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			nint* args = default;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Header_Public_get_DnsResponseHeader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
-			IntPtr obj = intPtr;
-			object result;
-			if (!(intPtr == 0))
-			{
-				result = Il2CppObjectPool.Get<DnsResponseHeader>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (DnsResponseHeader)obj2;
-			}
-			return (DnsResponseHeader)result;
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DnsResponseHeader>(intPtr);
 		}
 	}
 
@@ -158,18 +114,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			nint* args = default;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Questions_Public_get_List_1_DnsQuestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
-			IntPtr obj = intPtr;
-			object result;
-			if (!(intPtr == 0))
-			{
-				result = Il2CppObjectPool.Get<List<DnsQuestion>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (List<DnsQuestion>)obj2;
-			}
-			return (List<DnsQuestion>)result;
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsQuestion>>(intPtr);
 		}
 	}
 
@@ -181,7 +126,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		IntPtr arg;
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(@record);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAdditional_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAdditional_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -193,7 +138,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		IntPtr arg;
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(@record);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAnswer_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAnswer_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -205,7 +150,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		IntPtr arg;
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(@record);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAuthority_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAuthority_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -217,7 +162,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		IntPtr arg;
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(question);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddQuestion_Public_Void_DnsQuestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddQuestion_Public_Void_DnsQuestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 
@@ -232,18 +177,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(settings);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsQueryResponse_Public_DnsQueryResponse_NameServer_DnsQuerySettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
-		IntPtr obj = intPtr;
-		object result;
-		if (!(intPtr == 0))
-		{
-			result = Il2CppObjectPool.Get<DnsQueryResponse>(obj);
-		}
-		else
-		{
-			object obj2 = null;
-			result = (DnsQueryResponse)obj2;
-		}
-		return (DnsQueryResponse)result;
+		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DnsQueryResponse>(intPtr);
 	}
 
 	[CachedScanResults(MetadataInitFlagRva = 0, MetadataInitTokenRva = 0, RefRangeEnd = 3414337, RefRangeStart = 3414336, XrefRangeEnd = 3414336, XrefRangeStart = 3414226)]
@@ -255,18 +189,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		*args = IL2CPP.Il2CppObjectBaseToPtr(messages);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Combine_Public_Static_DnsResponseMessage_List_1_DnsResponseMessage_0, IntPtr.Zero, (void**)args, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
-		IntPtr obj = intPtr;
-		object result;
-		if (!(intPtr == 0))
-		{
-			result = Il2CppObjectPool.Get<DnsResponseMessage>(obj);
-		}
-		else
-		{
-			object obj2 = null;
-			result = (DnsResponseMessage)obj2;
-		}
-		return (DnsResponseMessage)result;
+		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DnsResponseMessage>(intPtr);
 	}
 
 	static DnsResponseMessage()
@@ -304,17 +227,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Additionals_k__BackingField);
 			IntPtr obj = *(IntPtr*)num.ToPointer();
-			object result;
-			if (!(obj == 0))
-			{
-				result = Il2CppObjectPool.Get<List<DnsResourceRecord>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (List<DnsResourceRecord>)obj2;
-			}
-			return (List<DnsResourceRecord>)result;
+			return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsResourceRecord>>(obj);
 		}
 		set
 		{
@@ -329,17 +242,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Answers_k__BackingField);
 			IntPtr obj = *(IntPtr*)num.ToPointer();
-			object result;
-			if (!(obj == 0))
-			{
-				result = Il2CppObjectPool.Get<List<DnsResourceRecord>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (List<DnsResourceRecord>)obj2;
-			}
-			return (List<DnsResourceRecord>)result;
+			return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsResourceRecord>>(obj);
 		}
 		set
 		{
@@ -354,17 +257,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Authorities_k__BackingField);
 			IntPtr obj = *(IntPtr*)num.ToPointer();
-			object result;
-			if (!(obj == 0))
-			{
-				result = Il2CppObjectPool.Get<List<DnsResourceRecord>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (List<DnsResourceRecord>)obj2;
-			}
-			return (List<DnsResourceRecord>)result;
+			return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsResourceRecord>>(obj);
 		}
 		set
 		{
@@ -379,17 +272,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Header_k__BackingField);
 			IntPtr obj = *(IntPtr*)num.ToPointer();
-			object result;
-			if (!(obj == 0))
-			{
-				result = Il2CppObjectPool.Get<DnsResponseHeader>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (DnsResponseHeader)obj2;
-			}
-			return (DnsResponseHeader)result;
+			return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<DnsResponseHeader>(obj);
 		}
 		set
 		{
@@ -418,17 +301,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		{
 			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Questions_k__BackingField);
 			IntPtr obj = *(IntPtr*)num.ToPointer();
-			object result;
-			if (!(obj == 0))
-			{
-				result = Il2CppObjectPool.Get<List<DnsQuestion>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (List<DnsQuestion>)obj2;
-			}
-			return (List<DnsQuestion>)result;
+			return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsQuestion>>(obj);
 		}
 		set
 		{
@@ -462,7 +335,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		{
 			IntPtr arg;
 			nint* args = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -511,18 +384,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_3_Internal_IEnumerable_1_DnsResourceRecord_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
-			IntPtr obj = intPtr;
-			object result;
-			if (!(intPtr == 0))
-			{
-				result = Il2CppObjectPool.Get<IEnumerable<DnsResourceRecord>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (IEnumerable<DnsResourceRecord>)obj2;
-			}
-			return (IEnumerable<DnsResourceRecord>)result;
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerable<DnsResourceRecord>>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -534,18 +396,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_4_Internal_IEnumerable_1_DnsResourceRecord_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
-			IntPtr obj = intPtr;
-			object result;
-			if (!(intPtr == 0))
-			{
-				result = Il2CppObjectPool.Get<IEnumerable<DnsResourceRecord>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (IEnumerable<DnsResourceRecord>)obj2;
-			}
-			return (IEnumerable<DnsResourceRecord>)result;
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerable<DnsResourceRecord>>(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -557,18 +408,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_5_Internal_IEnumerable_1_DnsResourceRecord_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
-			IntPtr obj = intPtr;
-			object result;
-			if (!(intPtr == 0))
-			{
-				result = Il2CppObjectPool.Get<IEnumerable<DnsResourceRecord>>(obj);
-			}
-			else
-			{
-				object obj2 = null;
-				result = (IEnumerable<DnsResourceRecord>)obj2;
-			}
-			return (IEnumerable<DnsResourceRecord>)result;
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerable<DnsResourceRecord>>(intPtr);
 		}
 
 		public static unsafe __c __9
@@ -577,18 +417,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			{
 				IntPtr arg;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&arg));
-				IntPtr obj = arg;
-				object result;
-				if (!(arg == 0))
-				{
-					result = Il2CppObjectPool.Get<__c>(obj);
-				}
-				else
-				{
-					object obj2 = null;
-					result = (__c)obj2;
-				}
-				return (__c)result;
+				return arg == IntPtr.Zero ? null : Il2CppObjectPool.Get<__c>(arg);
 			}
 			set
 			{
@@ -602,18 +431,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			{
 				IntPtr arg;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__24_0, (void*)(&arg));
-				IntPtr obj = arg;
-				object result;
-				if (!(arg == 0))
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, int>>(obj);
-				}
-				else
-				{
-					object obj2 = null;
-					result = (Il2CppSystem.Func<DnsResponseMessage, int>)obj2;
-				}
-				return (Il2CppSystem.Func<DnsResponseMessage, int>)result;
+				return arg == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, int>>(arg);
 			}
 			set
 			{
@@ -627,18 +445,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			{
 				IntPtr arg;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__24_1, (void*)(&arg));
-				IntPtr obj = arg;
-				object result;
-				if (!(arg == 0))
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, int>>(obj);
-				}
-				else
-				{
-					object obj2 = null;
-					result = (Il2CppSystem.Func<DnsResponseMessage, int>)obj2;
-				}
-				return (Il2CppSystem.Func<DnsResponseMessage, int>)result;
+				return arg == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, int>>(arg);
 			}
 			set
 			{
@@ -652,18 +459,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			{
 				IntPtr arg;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__24_2, (void*)(&arg));
-				IntPtr obj = arg;
-				object result;
-				if (!(arg == 0))
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, int>>(obj);
-				}
-				else
-				{
-					object obj2 = null;
-					result = (Il2CppSystem.Func<DnsResponseMessage, int>)obj2;
-				}
-				return (Il2CppSystem.Func<DnsResponseMessage, int>)result;
+				return arg == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, int>>(arg);
 			}
 			set
 			{
@@ -677,18 +473,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			{
 				IntPtr arg;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__24_3, (void*)(&arg));
-				IntPtr obj = arg;
-				object result;
-				if (!(arg == 0))
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>>(obj);
-				}
-				else
-				{
-					object obj2 = null;
-					result = (Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>)obj2;
-				}
-				return (Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>)result;
+				return arg == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>>(arg);
 			}
 			set
 			{
@@ -702,18 +487,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			{
 				IntPtr arg;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__24_4, (void*)(&arg));
-				IntPtr obj = arg;
-				object result;
-				if (!(arg == 0))
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>>(obj);
-				}
-				else
-				{
-					object obj2 = null;
-					result = (Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>)obj2;
-				}
-				return (Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>)result;
+				return arg == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>>(arg);
 			}
 			set
 			{
@@ -727,18 +501,7 @@ public class DnsResponseMessage : Il2CppSystem.Object
 			{
 				IntPtr arg;
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__24_5, (void*)(&arg));
-				IntPtr obj = arg;
-				object result;
-				if (!(arg == 0))
-				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>>(obj);
-				}
-				else
-				{
-					object obj2 = null;
-					result = (Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>)obj2;
-				}
-				return (Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>)result;
+				return arg == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<DnsResponseMessage, IEnumerable<DnsResourceRecord>>>(arg);
 			}
 			set
 			{

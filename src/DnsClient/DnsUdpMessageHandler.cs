@@ -73,17 +73,7 @@ namespace DnsClient
 			IntPtr exception;
 			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DnsUdpMessageHandler.NativeMethodInfoPtr_QueryAsync_Public_Virtual_Task_1_DnsResponseMessage_IPEndPoint_DnsRequestMessage_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
-			IntPtr pointer2 = pointer;
-			Task<DnsResponseMessage> result;
-			if (pointer == IntPtr.Zero)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<Task<DnsResponseMessage>>(pointer2);
-			}
-			return result;
+			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Task<DnsResponseMessage>>(pointer);
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr__Type_k__BackingField;

@@ -13,15 +13,15 @@ namespace DnsClient {
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			get {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					this);
 				nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+							this),
 						IDnsQueryResponse.NativeMethodInfoPtr_get_Answers_Public_Abstract_Virtual_New_get_IReadOnlyList_1_DnsResourceRecord_0),
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)0, out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+						this), (void**)0, out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return resultPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyList<DnsClient.Protocol.DnsResourceRecord>>(resultPtr);
 			}
 		}
@@ -30,15 +30,15 @@ namespace DnsClient {
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			get {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					this);
 				nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+							this),
 						IDnsQueryResponse.NativeMethodInfoPtr_get_AuditTrail_Public_Abstract_Virtual_New_get_String_0),
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)0, out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+						this), (void**)0, out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(resultPtr);
 			}
 		}
@@ -47,15 +47,15 @@ namespace DnsClient {
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			get {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					this);
 				nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+							this),
 						IDnsQueryResponse.NativeMethodInfoPtr_get_HasError_Public_Abstract_Virtual_New_get_Boolean_0),
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)0, out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+						this), (void**)0, out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
 			}
 		}
@@ -64,15 +64,15 @@ namespace DnsClient {
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			get {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					this);
 				nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+							this),
 						IDnsQueryResponse.NativeMethodInfoPtr_get_ErrorMessage_Public_Abstract_Virtual_New_get_String_0),
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)0, out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+						this), (void**)0, out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(resultPtr);
 			}
 		}
@@ -81,15 +81,15 @@ namespace DnsClient {
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			get {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					this);
 				nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+							this),
 						IDnsQueryResponse.NativeMethodInfoPtr_get_Header_Public_Abstract_Virtual_New_get_DnsResponseHeader_0),
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)0, out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+						this), (void**)0, out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return resultPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DnsResponseHeader>(resultPtr);
 			}
 		}
@@ -98,15 +98,15 @@ namespace DnsClient {
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
 			get {
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-					(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+					this);
 				nint resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(
 					Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(
-							(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this),
+							this),
 						IDnsQueryResponse.NativeMethodInfoPtr_get_NameServer_Public_Abstract_Virtual_New_get_NameServer_0),
 					Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(
-						(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)0, out nint result);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(result);
+						this), (void**)0, out nint exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return resultPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<NameServer>(resultPtr);
 			}
 		}

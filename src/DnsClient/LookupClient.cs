@@ -64,17 +64,7 @@ public class LookupClient : Il2CppSystem.Object
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClient.NativeMethodInfoPtr_get_Settings_Public_Virtual_Final_New_get_LookupClientSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			LookupClientSettings result;
-			if (intPtr2 == (IntPtr)0)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<LookupClientSettings>(intPtr3);
-			}
-			return result;
+			return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<LookupClientSettings>(intPtr2);
 		}
 		[CallerCount(200)]
 		[CachedScanResults(RefRangeStart = 64997, RefRangeEnd = 65197, XrefRangeStart = 64997, XrefRangeEnd = 65197, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -84,7 +74,7 @@ public class LookupClient : Il2CppSystem.Object
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClient.NativeMethodInfoPtr_set_Settings_Private_set_Void_LookupClientSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LookupClient.NativeMethodInfoPtr_set_Settings_Private_set_Void_LookupClientSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -155,17 +145,7 @@ public class LookupClient : Il2CppSystem.Object
 			IntPtr intPtr;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClient.NativeMethodInfoPtr_get_Cache_Internal_get_ResponseCache_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			ResponseCache result;
-			if (intPtr2 == (IntPtr)0)
-			{
-				result = null;
-			}
-			else
-			{
-				result = Il2CppObjectPool.Get<ResponseCache>(intPtr3);
-			}
-			return result;
+			return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<ResponseCache>(intPtr2);
 		}
 	}
 
@@ -956,7 +936,7 @@ public class LookupClient : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(LookupClient.SkipWorker.NativeMethodInfoPtr_MaybeDoWork_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(LookupClient.SkipWorker.NativeMethodInfoPtr_MaybeDoWork_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
