@@ -36,10 +36,8 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
-			nint* args = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Additionals_Public_get_List_1_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Additionals_Public_get_List_1_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsResourceRecord>>(intPtr);
 		}
 	}
@@ -51,10 +49,8 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
-			nint* args = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Answers_Public_get_List_1_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Answers_Public_get_List_1_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsResourceRecord>>(intPtr);
 		}
 	}
@@ -66,10 +62,8 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
-			nint* args = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Authorities_Public_get_List_1_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Authorities_Public_get_List_1_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsResourceRecord>>(intPtr);
 		}
 	}
@@ -81,10 +75,8 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
-			nint* args = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Header_Public_get_DnsResponseHeader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Header_Public_get_DnsResponseHeader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DnsResponseHeader>(intPtr);
 		}
 	}
@@ -95,10 +87,8 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
-			nint* args = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessageSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MessageSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
@@ -110,10 +100,8 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
-			nint* args = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Questions_Public_get_List_1_DnsQuestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Questions_Public_get_List_1_DnsQuestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<List<DnsQuestion>>(intPtr);
 		}
 	}
@@ -123,11 +111,10 @@ public class DnsResponseMessage : Il2CppSystem.Object
 	public unsafe void AddAdditional(DnsResourceRecord @record)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr arg;
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(@record);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAdditional_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAdditional_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -135,11 +122,10 @@ public class DnsResponseMessage : Il2CppSystem.Object
 	public unsafe void AddAnswer(DnsResourceRecord @record)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr arg;
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(@record);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAnswer_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAnswer_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CachedScanResults(MetadataInitFlagRva = 0, MetadataInitTokenRva = 0, RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 3414211, XrefRangeStart = 3414202)]
@@ -147,11 +133,10 @@ public class DnsResponseMessage : Il2CppSystem.Object
 	public unsafe void AddAuthority(DnsResourceRecord @record)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr arg;
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(@record);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAuthority_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAuthority_Public_Void_DnsResourceRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -159,11 +144,10 @@ public class DnsResponseMessage : Il2CppSystem.Object
 	public unsafe void AddQuestion(DnsQuestion question)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr arg;
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(question);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddQuestion_Public_Void_DnsQuestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddQuestion_Public_Void_DnsQuestion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[CallerCount(0)]
@@ -171,12 +155,11 @@ public class DnsResponseMessage : Il2CppSystem.Object
 	public unsafe DnsQueryResponse AsQueryResponse(NameServer nameServer, DnsQuerySettings settings)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr arg;
 		nint* args = stackalloc nint[2];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(nameServer);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(settings);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsQueryResponse_Public_DnsQueryResponse_NameServer_DnsQuerySettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsQueryResponse_Public_DnsQueryResponse_NameServer_DnsQuerySettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DnsQueryResponse>(intPtr);
 	}
 
@@ -184,11 +167,10 @@ public class DnsResponseMessage : Il2CppSystem.Object
 	[CallerCount(1)]
 	public static unsafe DnsResponseMessage Combine(List<DnsResponseMessage> messages)
 	{
-		IntPtr arg;
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(messages);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Combine_Public_Static_DnsResponseMessage_List_1_DnsResponseMessage_0, IntPtr.Zero, (void**)args, out arg);
-		Il2CppException.RaiseExceptionIfNecessary(arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Combine_Public_Static_DnsResponseMessage_List_1_DnsResponseMessage_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DnsResponseMessage>(intPtr);
 	}
 
@@ -333,21 +315,18 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		[CachedScanResults(MetadataInitFlagRva = 0, MetadataInitTokenRva = 0, RefRangeEnd = 215, RefRangeStart = 201, XrefRangeEnd = 215, XrefRangeStart = 201)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
-			IntPtr arg;
-			nint* args = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe int _Combine_b__24_0(DnsResponseMessage p)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_0_Internal_Int32_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_0_Internal_Int32_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -355,11 +334,10 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		public unsafe int _Combine_b__24_1(DnsResponseMessage p)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_1_Internal_Int32_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_1_Internal_Int32_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -367,11 +345,10 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		public unsafe int _Combine_b__24_2(DnsResponseMessage p)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_2_Internal_Int32_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_2_Internal_Int32_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
@@ -379,11 +356,10 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		public unsafe IEnumerable<DnsResourceRecord> _Combine_b__24_3(DnsResponseMessage p)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_3_Internal_IEnumerable_1_DnsResourceRecord_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_3_Internal_IEnumerable_1_DnsResourceRecord_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerable<DnsResourceRecord>>(intPtr);
 		}
 
@@ -391,11 +367,10 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		public unsafe IEnumerable<DnsResourceRecord> _Combine_b__24_4(DnsResponseMessage p)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_4_Internal_IEnumerable_1_DnsResourceRecord_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_4_Internal_IEnumerable_1_DnsResourceRecord_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerable<DnsResourceRecord>>(intPtr);
 		}
 
@@ -403,11 +378,10 @@ public class DnsResponseMessage : Il2CppSystem.Object
 		public unsafe IEnumerable<DnsResourceRecord> _Combine_b__24_5(DnsResponseMessage p)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr arg;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(p);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_5_Internal_IEnumerable_1_DnsResourceRecord_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Combine_b__24_5_Internal_IEnumerable_1_DnsResourceRecord_DnsResponseMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<IEnumerable<DnsResourceRecord>>(intPtr);
 		}
 
