@@ -15,15 +15,15 @@ namespace DnsClient.Linux {
 					.NativeMethodInfoPtr_ParseDnsAddressesFromResolvConfFile_Internal_Static_List_1_NameServer_String_0,
 				0, ptr, out nint exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			Il2CppSystem.Collections.Generic.List<NameServer> result2;
+			Il2CppSystem.Collections.Generic.List<NameServer> result;
 			if (resultPtr == 0) {
-				result2 = null;
+				result = null;
 			} else {
-				result2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool
 					.Get<Il2CppSystem.Collections.Generic.List<NameServer>>(resultPtr);
 			}
 
-			return result2;
+			return result;
 		}
 
 		static StringParsingHelpers()

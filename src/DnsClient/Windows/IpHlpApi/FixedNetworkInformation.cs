@@ -37,19 +37,19 @@ namespace DnsClient.Windows.IpHlpApi {
 						Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null,
 						out nint exception);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-				Il2CppSystem.Collections.Generic.ICollection<Il2CppSystem.Net.IPAddress> result2;
+				Il2CppSystem.Collections.Generic.ICollection<Il2CppSystem.Net.IPAddress> result;
 				if (resultPtr == 0)
 				{
-					result2 = null;
+					result = null;
 				}
 				else
 				{
-					result2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool
+					result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool
 						.Get<Il2CppSystem.Collections.Generic.
 							ICollection<Il2CppSystem.Net.IPAddress>>(resultPtr);
 				}
 
-				return result2;
+				return result;
 			}
 
 			[Il2CppInterop.Common.Attributes.CallerCount(91)]
@@ -126,15 +126,15 @@ namespace DnsClient.Windows.IpHlpApi {
 				FixedNetworkInformation.NativeMethodInfoPtr_GetFixedInformation_Public_Static_FixedNetworkInformation_0,
 				0, null, out nint exception);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-			FixedNetworkInformation result2;
+			FixedNetworkInformation result;
 			if (resultPtr == 0) {
-				result2 = null;
+				result = null;
 			} else {
-				result2 = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool
+				result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool
 					.Get<FixedNetworkInformation>(resultPtr);
 			}
 
-			return result2;
+			return result;
 		}
 
 		static FixedNetworkInformation()
